@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Resco.UIElements.Controls;
 using Resco.UIElements;
-using Resco;
 using Resco.Drawing;
 
 namespace SSMWM

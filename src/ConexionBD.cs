@@ -25,7 +25,7 @@ namespace SSMWM
         {
             // The database file is expected in a DB folder beside the running executable. Opening
             // happens later, not here.
-            this.ConexionSQLCE = new SqlCeConnection("Data Source=" + Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + @"\DB\Northwind.sdf;Password=<SQLCE_PASSWORD>");
+            this.ConexionSQLCE = new SqlCeConnection("Data Source=" + Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + @"\DB\Northwind.sdf;Password=<SQLCE_PASSWORD>");
             // General.servidor is read once here, so a later change to it does not affect this
             // instance.
             this.string_conexion_mysql = "Server=" + General.servidor + ";UserId=ssr;Password=<MYSQL_PASSWORD>;Database=ssr;Port=3313;";

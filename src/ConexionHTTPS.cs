@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Net;
 
-public class ConexionHTTPS
+public class ConexionHTTP
 {
     /// <summary>
     /// Posts str_datos as a form-encoded body and returns the response text. On any failure it

@@ -10,7 +10,7 @@ namespace SSMWM
         /// <summary>
         /// Folder that holds the running assembly; the other paths are built from it.
         /// </summary>
-        public static string ruta_app = (Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase));
+        public static string ruta_app = (Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
         public static string ruta_inventarios;
         public static string ruta_archivos_importacion;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Resco.UIElements;
+using Resco.Controls.CommonControls;
 using Resco.UIElements.Controls;
 using System.Drawing;
 

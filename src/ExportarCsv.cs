@@ -1,4 +1,3 @@
-using Resco.SmartGrid;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 

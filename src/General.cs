@@ -20,7 +20,7 @@ namespace SSMWM
     {
         ConexionBD llamaSQLCE;
         
-        public static string ruta_app = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+        public static string ruta_app = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         public static string ruta_archivo_configuraciones;
 
         public static string servidor;

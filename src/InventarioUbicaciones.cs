@@ -6,13 +6,11 @@ using System.Data.SqlServerCe;
 using Resco.Controls.AdvancedList;
 using Resco.Controls.CommonControls;
 using Microsoft.WindowsCE.Forms;
-using Microsoft.WindowsMobile.Status;
 using Resco.Controls.OutlookControls;
 using Resco.Controls.SmartGrid;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using OpenNETCF.Windows.Forms;
-using Intermec.Print.LinePrinter;
 using System.Net.Sockets;
 
 

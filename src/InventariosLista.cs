@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Microsoft.WindowsCE.Forms;
 using MySql.Data.MySqlClient;
 using Resco.Controls.AdvancedList;
+using Resco.Controls.CommonControls;
 using Resco.Controls.MessageBox;
 
 namespace SSMWM
@@ -114,6 +115,8 @@ namespace SSMWM
                 case 5:
                     id_inventario = e.CellData.ToString();
                     nombre_inventario = e.DataRow["nombre_inventario"].ToString();
+                    inicio_conteo = Convert.ToDecimal(e.DataRow["inicio_conteo"]);
+                    fin_conteo = Convert.ToDecimal(e.DataRow["fin_conteo"]);
                     this.DialogResult = DialogResult.OK;
                     break;
             }

@@ -1,6 +1,7 @@
 using Microsoft.WindowsCE.Forms;
 using OpenNETCF.Windows.Forms;
 using Resco.UIElements;
+using Resco.Controls.CommonControls;
 using Resco.UIElements.Controls;
 using System;
 using System.ComponentModel;

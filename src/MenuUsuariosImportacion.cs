@@ -6,7 +6,6 @@ using System.Data.SqlServerCe;
 
 using Resco.Controls.OutlookControls;
 using Resco.Controls.CommonControls;
-using Resco.Controls.SmartGrid.Data;
 
 using Microsoft.WindowsCE.Forms;
 using Resco.Controls.AdvancedList;

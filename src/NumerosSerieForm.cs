@@ -6,7 +6,6 @@ using System.Drawing;
 using MySql.Data.MySqlClient;
 using System.Data.SqlServerCe;
 using Microsoft.WindowsCE.Forms;
-using Microsoft.WindowsMobile.Status;
 using Resco.Controls.CommonControls;
 using Resco.Controls.MessageBox;
 using Resco.Controls.SmartGrid;

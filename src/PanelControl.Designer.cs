@@ -1,4 +1,3 @@
-using SSMWM_2.SSMWM;
 
 namespace SSMWM
 {

@@ -2,7 +2,6 @@ using Resco.UIElements;
 using System;
 using System.Windows.Forms;
 
-using SSMWM_2.SSMWM;
 
 namespace SSMWM
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.WindowsMobile.Status;
 using System.IO;
 using System.Xml;
 using Microsoft.WindowsCE.Forms;

@@ -3,8 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using Resco.Controls.AdvancedList;
+using Resco.Controls.CommonControls;
 using Resco.UIElements;
-using SSMWM.Properties;
 
 namespace SSMWM
 {

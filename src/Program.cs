@@ -37,11 +37,10 @@ namespace SSMWM
                 }
             }
 
-            else
             {
 
-                // The licence file is written only when the device date is not behind the session
-                // date.
+                // Once the date check has passed, or the date was set, the licence file is written
+                // and the splash screen starts.
                 licencia obj_licencia = new licencia();
                 obj_licencia.crea_archivo_licencia();
 

@@ -3,15 +3,10 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
-using Resco.Controls.AdvancedComboBox;
 using Resco.Controls.AdvancedList;
-using Resco.Controls.BarcodeScanner;
 using Resco.Controls.CommonControls;
 using Resco.Controls.OutlookControls;
-using Resco.Controls.Messaging;
 using Resco.Controls.SmartGrid;
-using Resco.Data.SmartTableReader;
-using Resco.Drawing.UIElements;
 using System.Net.NetworkInformation;
 using System.Net;
 using Newtonsoft.Json;
@@ -24,7 +19,7 @@ namespace SSMWM
         ConexionBD llamaSQLCE = new ConexionBD();
         
 
-        public static string ruta_app = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+        public static string ruta_app = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         private string ruta_php_licencia = "http://licencias.example/GlintCF/";
         private string php_consulta = "";
 

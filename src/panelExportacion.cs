@@ -9,7 +9,6 @@ using System.Data.SqlServerCe;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
-using SSMWM.Controles_propios;
 using MySql.Data.MySqlClient;
 using Resco.Controls.MessageBox;
 

@@ -10,7 +10,6 @@ using Resco.Controls.MessageBox;
 using ZSDK_API.Comm;
 using ZSDK_API.Printer;
 using Resco.Controls.AdvancedList;
-using ZSDK_API.Discovery;
 
 namespace SSMWM
 {

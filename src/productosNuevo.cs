@@ -6,7 +6,6 @@ using Resco.Controls.CommonControls;
 using Resco.Controls.OutlookControls;
 using Resco.Controls.SmartGrid;
 using Resco.Drawing;
-using Resco.UIElements.PropertyGrid;
 using Resco.UIElements;
 using System.Data.SqlServerCe;
 using System.Xml.Serialization;
@@ -14,7 +13,6 @@ using Resco.Controls.MessageBox;
 using Microsoft.WindowsCE.Forms;
 using OpenNETCF;
 using SSMWM;
-using Resco.UIElements.DataBinder;
 
 namespace SSMWM
 {

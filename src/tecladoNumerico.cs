@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Resco.UIElements;
+using Resco.Controls.CommonControls;
 using Resco.UIElements.Controls;
 using System;
 using System.Media;
