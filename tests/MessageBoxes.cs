@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,29 +8,84 @@ using System.Windows.Forms;
 namespace SSMWM.Tests
 {
     /// <summary>
-    /// While alive, closes the modal message boxes that the code under test opens (a WinForms timer
-    /// made on the test's thread runs inside their modal loop) and keeps their texts in Text.
-    /// Made in a test class's constructor, it runs on the test's thread.
+    /// While alive, answers the modal windows that the code under test opens: a WinForms timer made
+    /// on the test's thread runs inside their modal loops. Message boxes are answered with the next
+    /// of Answers (else OK) and their texts kept in Text; a form with a step set by When gets that
+    /// step once, as a user would act on it. Made in a test class's constructor, it runs on the
+    /// test's thread.
     /// </summary>
     sealed class MessageBoxes : IDisposable
     {
         public string Text = "";
+        public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        readonly Dictionary<string, Action<Form>> steps = new Dictionary<string, Action<Form>>();
+        readonly HashSet<Form> done = new HashSet<Form>();
         readonly Timer timer = new Timer { Interval = 100 };
 
         public MessageBoxes()
         {
             timer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !done.Contains(f)).ToList())
                 {
-                    Text += f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f) + "\n";
-                    f.Close();
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        done.Add(f);
+                        Text += Field(f, "msgbox_text") + "\n";
+                        f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                        f.Close();
+                    }
+                    else if (steps.TryGetValue(f.GetType().Name, out Action<Form> step))
+                    {
+                        done.Add(f);
+                        step(f);
+                    }
                 }
             };
             timer.Start();
         }
 
+        /// <summary>Sets what is done, once, to each form of that class name when it shows.</summary>
+        public MessageBoxes When(string form, Action<Form> step)
+        {
+            steps[form] = step;
+            return this;
+        }
+
         public void Dispose() => timer.Dispose();
+
+        /// <summary>A private or internal field of an object (or of a type, for a static one).</summary>
+        public static object Field(object o, string name)
+        {
+            Type t = o as Type ?? o.GetType();
+            for (; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+                if (f != null) return f.GetValue(o is Type ? null : o);
+            }
+            throw new MissingFieldException(o.ToString(), name);
+        }
+
+        /// <summary>Calls a private method of an object, such as an event handler.</summary>
+        public static object Call(object o, string method, params object[] args) =>
+            o.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+
+        /// <summary>Clicks a Resco element (UIButton…) of a form by its field name, as a user does.</summary>
+        public static void Click(object form, string element) =>
+            ((Resco.UIElements.UIElement)Field(form, element)).Control.GetType()
+                .GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(((Resco.UIElements.UIElement)Field(form, element)).Control, new object[] { EventArgs.Empty });
+
+        /// <summary>Types a text into a Resco element and presses Enter in it.</summary>
+        public static void Type(object form, string element, string text, bool enter = false)
+        {
+            Control c = ((Resco.UIElements.UIElement)Field(form, element)).Control;
+            c.Text = text;
+            if (!enter) return;
+            c.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(Keys.Enter) });
+            c.GetType().GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyPressEventArgs('\r') });
+            c.GetType().GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
 
         /// <summary>A fresh install: no licence file, and the shipped database copied anew into DB\.</summary>
         public static void FreshInstall()
