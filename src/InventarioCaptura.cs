@@ -25,7 +25,6 @@ namespace SSMWM
         private Resco.UIElements.Controls.UIElementPanelControl uiElementPanelControl1;
         private Resco.UIElements.UILabel lblEncabezado;
         private Resco.UIElements.UITextBox txtCodigo;
-        private Resco.UIElements.UITextBoxButton uiTextBoxButton1;
         private Resco.UIElements.UIButton btnBuscar;
         private Resco.UIElements.UILabel lblDescripcion;
         private Resco.UIElements.UITextBox txtCantidad;
@@ -64,7 +63,6 @@ namespace SSMWM
             this.uiElementPanelControl1 = new Resco.UIElements.Controls.UIElementPanelControl();
             this.lblEncabezado = new Resco.UIElements.UILabel();
             this.txtCodigo = new Resco.UIElements.UITextBox();
-            this.uiTextBoxButton1 = new Resco.UIElements.UITextBoxButton();
             this.btnBuscar = new Resco.UIElements.UIButton();
             this.lblDescripcion = new Resco.UIElements.UILabel();
             this.txtCantidad = new Resco.UIElements.UITextBox();
@@ -100,189 +98,104 @@ namespace SSMWM
             this.uiElementPanelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uiElementPanelControl1.Name = "uiElementPanelControl1";
             this.uiElementPanelControl1.Size = new System.Drawing.Size(640, 452);
-            this.uiElementPanelControl1.TabIndex = 2;
             // 
             // lblEncabezado
             // 
             this.lblEncabezado.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.lblEncabezado.ForeColor = System.Drawing.Color.Black;
             this.lblEncabezado.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 5, 0, 0, 230, 30);
             this.lblEncabezado.Name = "lblEncabezado";
-            this.lblEncabezado.TabIndex = 9;
-            this.lblEncabezado.TextAlignment = Resco.Drawing.Alignment.TopLeft;
             // 
             // txtCodigo
             // 
-            this.txtCodigo.Buttons.Add(this.uiTextBoxButton1);
             this.txtCodigo.DefaultText = "Escanea o escribe el código";
-            this.txtCodigo.DefaultTextFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.txtCodigo.DefaultTextVisibleMode = Resco.UIElements.UITextBoxDefaultTextVisibleMode.WhenEmpty;
-            this.txtCodigo.ForeColor = System.Drawing.Color.Black;
             this.txtCodigo.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 38, 0, 0, 155, 25);
-            this.txtCodigo.MaxLength = 50;
             this.txtCodigo.Name = "txtCodigo";
-            this.txtCodigo.RoundedCornerRadius = 2;
-            this.txtCodigo.TabIndex = 1;
             this.txtCodigo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
-            // 
-            // uiTextBoxButton1
-            // 
-            this.uiTextBoxButton1.Action = Resco.UIElements.TextBoxAction.Clear;
-            this.uiTextBoxButton1.BackColor = System.Drawing.Color.Transparent;
-            this.uiTextBoxButton1.BorderThickness = 0;
-            this.uiTextBoxButton1.HorizontalAlignment = Resco.UIElements.HAlignment.Right;
-            this.uiTextBoxButton1.Name = "uiTextBoxButton1";
-            this.uiTextBoxButton1.PressedBackground.BackColor = System.Drawing.Color.Transparent;
-            this.uiTextBoxButton1.Size = new System.Drawing.Size(18, 18);
-            this.uiTextBoxButton1.StateIcon = Resco.UIElements.StateIcon.Clear;
-            this.uiTextBoxButton1.VisibleMode = Resco.UIElements.UITextBoxButtonVisibleMode.WhenNotEmpty;
             // 
             // btnBuscar
             // 
-            this.btnBuscar.AutoEllipsis = true;
             this.btnBuscar.BackgroundGradient = new Resco.Drawing.GradientColor(System.Drawing.Color.WhiteSmoke, System.Drawing.Color.Gainsboro, System.Drawing.Color.LightGray, System.Drawing.Color.Silver, 40, 50, Resco.Drawing.FillDirection.Vertical);
-            this.btnBuscar.BorderColor = System.Drawing.Color.DimGray;
-            this.btnBuscar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
-            this.btnBuscar.ForeColor = System.Drawing.Color.Black;
             this.btnBuscar.Image = ImageManager1.GetImage("Botones.icons8-search-16");
             this.btnBuscar.IsFocusable = false;
             this.btnBuscar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 165, 38, 0, 0, 70, 25);
             this.btnBuscar.Name = "btnBuscar";
-            this.btnBuscar.RoundedCornerRadius = 3;
-            this.btnBuscar.TabIndex = 2;
             this.btnBuscar.Text = "Buscar";
             this.btnBuscar.Click += new Resco.UIElements.UIMouseEventHandler(this.btnBuscar_Click);
             // 
             // lblDescripcion
             // 
-            this.lblDescripcion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
-            this.lblDescripcion.ForeColor = System.Drawing.Color.Black;
             this.lblDescripcion.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 68, 0, 0, 230, 30);
             this.lblDescripcion.Name = "lblDescripcion";
-            this.lblDescripcion.TabIndex = 9;
-            this.lblDescripcion.TextAlignment = Resco.Drawing.Alignment.TopLeft;
             // 
             // txtCantidad
             // 
             this.txtCantidad.DefaultText = "Cantidad";
-            this.txtCantidad.DefaultTextFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.txtCantidad.DefaultTextVisibleMode = Resco.UIElements.UITextBoxDefaultTextVisibleMode.WhenEmpty;
-            this.txtCantidad.ForeColor = System.Drawing.Color.Black;
             this.txtCantidad.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 103, 0, 0, 155, 25);
-            this.txtCantidad.MaxLength = 12;
             this.txtCantidad.Name = "txtCantidad";
-            this.txtCantidad.RoundedCornerRadius = 2;
-            this.txtCantidad.TabIndex = 3;
             this.txtCantidad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCantidad_KeyDown);
             // 
             // btnCantidad
             // 
-            this.btnCantidad.AutoEllipsis = true;
             this.btnCantidad.BackgroundGradient = new Resco.Drawing.GradientColor(System.Drawing.Color.WhiteSmoke, System.Drawing.Color.Gainsboro, System.Drawing.Color.LightGray, System.Drawing.Color.Silver, 40, 50, Resco.Drawing.FillDirection.Vertical);
-            this.btnCantidad.BorderColor = System.Drawing.Color.DimGray;
-            this.btnCantidad.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
-            this.btnCantidad.ForeColor = System.Drawing.Color.Black;
             this.btnCantidad.Image = ImageManager1.GetImage("Botones.icons8-keyboard-16");
             this.btnCantidad.IsFocusable = false;
             this.btnCantidad.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 165, 103, 0, 0, 70, 25);
             this.btnCantidad.Name = "btnCantidad";
-            this.btnCantidad.RoundedCornerRadius = 3;
-            this.btnCantidad.TabIndex = 4;
             this.btnCantidad.Text = "123";
             this.btnCantidad.Click += new Resco.UIElements.UIMouseEventHandler(this.btnCantidad_Click);
             // 
             // txtUbicacion
             // 
             this.txtUbicacion.DefaultText = "Ubicación";
-            this.txtUbicacion.DefaultTextFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.txtUbicacion.DefaultTextVisibleMode = Resco.UIElements.UITextBoxDefaultTextVisibleMode.WhenEmpty;
-            this.txtUbicacion.ForeColor = System.Drawing.Color.Black;
             this.txtUbicacion.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 133, 0, 0, 112, 25);
-            this.txtUbicacion.MaxLength = 50;
             this.txtUbicacion.Name = "txtUbicacion";
-            this.txtUbicacion.RoundedCornerRadius = 2;
-            this.txtUbicacion.TabIndex = 5;
             // 
             // txtSububicacion
             // 
             this.txtSububicacion.DefaultText = "Sub-ubicación";
-            this.txtSububicacion.DefaultTextFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.txtSububicacion.DefaultTextVisibleMode = Resco.UIElements.UITextBoxDefaultTextVisibleMode.WhenEmpty;
-            this.txtSububicacion.ForeColor = System.Drawing.Color.Black;
             this.txtSububicacion.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 123, 133, 0, 0, 112, 25);
-            this.txtSububicacion.MaxLength = 50;
             this.txtSububicacion.Name = "txtSububicacion";
-            this.txtSububicacion.RoundedCornerRadius = 2;
-            this.txtSububicacion.TabIndex = 6;
             // 
             // txtLote
             // 
             this.txtLote.DefaultText = "Lote";
-            this.txtLote.DefaultTextFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.txtLote.DefaultTextVisibleMode = Resco.UIElements.UITextBoxDefaultTextVisibleMode.WhenEmpty;
-            this.txtLote.ForeColor = System.Drawing.Color.Black;
             this.txtLote.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 163, 0, 0, 112, 25);
-            this.txtLote.MaxLength = 50;
             this.txtLote.Name = "txtLote";
-            this.txtLote.RoundedCornerRadius = 2;
-            this.txtLote.TabIndex = 7;
             // 
             // txtCaducidad
             // 
             this.txtCaducidad.DefaultText = "Caducidad AAAA-MM-DD";
-            this.txtCaducidad.DefaultTextFont = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.txtCaducidad.DefaultTextVisibleMode = Resco.UIElements.UITextBoxDefaultTextVisibleMode.WhenEmpty;
-            this.txtCaducidad.ForeColor = System.Drawing.Color.Black;
             this.txtCaducidad.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 123, 163, 0, 0, 112, 25);
-            this.txtCaducidad.MaxLength = 10;
             this.txtCaducidad.Name = "txtCaducidad";
-            this.txtCaducidad.RoundedCornerRadius = 2;
-            this.txtCaducidad.TabIndex = 8;
             // 
             // btnGuardar
             // 
-            this.btnGuardar.AutoEllipsis = true;
             this.btnGuardar.BackgroundGradient = new Resco.Drawing.GradientColor(System.Drawing.Color.WhiteSmoke, System.Drawing.Color.Gainsboro, System.Drawing.Color.LightGray, System.Drawing.Color.Silver, 40, 50, Resco.Drawing.FillDirection.Vertical);
-            this.btnGuardar.BorderColor = System.Drawing.Color.DimGray;
-            this.btnGuardar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
-            this.btnGuardar.ForeColor = System.Drawing.Color.Black;
             this.btnGuardar.Image = ImageManager1.GetImage("Botones.icons8-save-16");
             this.btnGuardar.IsFocusable = false;
             this.btnGuardar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 196, 0, 0, 230, 30);
             this.btnGuardar.Name = "btnGuardar";
-            this.btnGuardar.RoundedCornerRadius = 3;
-            this.btnGuardar.TabIndex = 9;
             this.btnGuardar.Text = "Guardar";
             this.btnGuardar.Click += new Resco.UIElements.UIMouseEventHandler(this.btnGuardar_Click);
             // 
             // lblMensaje
             // 
-            this.lblMensaje.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
             this.lblMensaje.ForeColor = System.Drawing.Color.DimGray;
             this.lblMensaje.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 5, 231, 0, 0, 230, 30);
             this.lblMensaje.Name = "lblMensaje";
-            this.lblMensaje.TabIndex = 9;
-            this.lblMensaje.TextAlignment = Resco.Drawing.Alignment.TopLeft;
             // 
             // menu
             // 
-            this.menu.ArrowsTransparency = ((byte)(140));
             this.menu.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.menu.ForeColor = System.Drawing.SystemColors.ActiveCaption;
             this.menu.Items.Add(this.toolbarItem1);
             this.menu.Items.Add(this.toolbarItem2);
-            this.menu.Location = new System.Drawing.Point(0, 452);
             this.menu.Name = "menu";
             this.menu.Size = new System.Drawing.Size(640, 28);
-            this.menu.TabIndex = 1;
             this.menu.SelectionChanged += new System.EventHandler(this.menu_SelectionChanged);
             // 
             // toolbarItem1
             // 
-            this.toolbarItem1.BackColor = System.Drawing.Color.Transparent;
             this.toolbarItem1.CustomSize = new System.Drawing.Size(100, 28);
-            this.toolbarItem1.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.toolbarItem1.ForeColor = System.Drawing.Color.White;
             this.toolbarItem1.ItemSizeType = Resco.Controls.CommonControls.ToolbarItemSizeType.Custom;
             this.toolbarItem1.Name = "toolbarItem1";
             this.toolbarItem1.Text = "Salir";
@@ -290,9 +203,7 @@ namespace SSMWM
             // 
             // toolbarItem2
             // 
-            this.toolbarItem2.BackColor = System.Drawing.Color.Transparent;
             this.toolbarItem2.CustomSize = new System.Drawing.Size(40, 28);
-            this.toolbarItem2.ForeColor = System.Drawing.Color.White;
             this.toolbarItem2.ImageDefault = ImageManager1.GetImage("Botones.icons8-keyboard-16");
             this.toolbarItem2.ItemSizeType = Resco.Controls.CommonControls.ToolbarItemSizeType.Custom;
             this.toolbarItem2.Name = "toolbarItem2";
@@ -302,17 +213,14 @@ namespace SSMWM
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(640, 480);
             this.ControlBox = false;
             this.Controls.Add(this.uiElementPanelControl1);
             this.Controls.Add(this.menu);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.MinimizeBox = false;
             this.Name = "InventarioCaptura";
             this.Text = "Toma de inventario";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Closing += new System.ComponentModel.CancelEventHandler(this.inventario_captura_Closing);
             this.uiElementPanelControl1.ResumeElementLayout(false);
             this.ResumeLayout(false);
         }
@@ -332,8 +240,7 @@ namespace SSMWM
             comentarios_conteo_sel = comentarios_conteo;
             lblEncabezado.Text = "Almacén: " + almacen_sel + "\r\nUsuario: " + usuario_sel;
             txtUbicacion.Text = ubicacion;
-            // Only the fields the settings ask for are shown; hidden ones are saved empty, except
-            // the location, which keeps the one chosen before capture.
+            // Only the fields the settings ask for are shown; hidden ones are saved empty.
             txtUbicacion.Visible = General.solicitar_ubicacion == 1;
             txtSububicacion.Visible = General.solicitar_sububicacion == 1;
             txtLote.Visible = General.lote == 1;
@@ -523,7 +430,7 @@ namespace SSMWM
                     MySqlCommand comando;
                     if (forzado)
                     {
-                        comando = new MySqlCommand("INSERT INTO productos (inventario,codigo_1,descripcion,marca,codigo_2,categoria,codigo_3,forzado) VALUES (@inventario,@codigo_1,@descripcion,'','','','','1')", llamaMySQL.ConexionMySQL);
+                        comando = new MySqlCommand("INSERT INTO productos (inventario,codigo_1,descripcion,forzado) VALUES (@inventario,@codigo_1,@descripcion,'1')", llamaMySQL.ConexionMySQL);
                         comando.Parameters.AddWithValue("@inventario", Inicio.id_inventario);
                         comando.Parameters.AddWithValue("@codigo_1", sku);
                         comando.Parameters.AddWithValue("@descripcion", descripcion);
@@ -531,8 +438,8 @@ namespace SSMWM
                         id_server = comando.LastInsertedId.ToString();
                     }
                     // Date and time come from the server, as in NumerosSerieForm.
-                    comando = new MySqlCommand("INSERT INTO inventario (codigo_1,codigo_2,codigo_3,cantidad,descripcion,ubicacion_1,ubicacion_2,precio,marca,categoria,almacen,nombre_almacen,nombre_conteo,inventario,nombre_usuario,id_producto,unidad_medida,lote,fecha_captura,hora_captura,n_serie,usuario) " +
-                        "VALUES (@sku,@barras_2,@barras_3,@cantidad,@descripcion,@ubicacion,@ubicacion_2,@precio,@proveedor,@categoria,'',@nombre_almacen,@id_conteo,@inventario,@usuario,@id_server,@um,@lote,CURDATE(),CURTIME(),'',@id_usuario)", llamaMySQL.ConexionMySQL);
+                    comando = new MySqlCommand("INSERT INTO inventario (codigo_1,codigo_2,codigo_3,cantidad,descripcion,ubicacion_1,ubicacion_2,precio,marca,categoria,almacen,nombre_almacen,nombre_conteo,inventario,nombre_usuario,id_producto,unidad_medida,lote,fecha_captura,hora_captura,n_serie,usuario,forzado) " +
+                        "VALUES (@sku,@barras_2,@barras_3,@cantidad,@descripcion,@ubicacion,@ubicacion_2,@precio,@proveedor,@categoria,'',@nombre_almacen,@id_conteo,@inventario,@usuario,@id_server,@um,@lote,CURDATE(),CURTIME(),'',@id_usuario,@forzado)", llamaMySQL.ConexionMySQL);
                     agrega_parametros(delegate(string nombre, object valor) { comando.Parameters.AddWithValue(nombre, valor); }, cantidad);
                     comando.Parameters.AddWithValue("@id_usuario", LoginForm.id_usuario ?? "");
                     comando.ExecuteNonQuery();
@@ -550,8 +457,8 @@ namespace SSMWM
                         comando.Parameters.AddWithValue("@inventario", Inicio.id_inventario ?? "");
                         comando.ExecuteNonQuery();
                     }
-                    comando = new SqlCeCommand("INSERT INTO Inventario (sku,barras_2,cantidad,descripcion,ubicacion,ubicacion_2,precio,proveedor,categoria,almacen,nombre_almacen,id_conteo,barras_3,usuario,id_server,um,lote,fecha,hora,n_serie,inventario,fecha_caducidad,codigo4) " +
-                        "VALUES (@sku,@barras_2,@cantidad,@descripcion,@ubicacion,@ubicacion_2,@precio,@proveedor,@categoria,'',@nombre_almacen,@id_conteo,@barras_3,@usuario,@id_server,@um,@lote,@fecha,@hora,'',@inventario,@fecha_caducidad,@codigo4)", llamaSQLCE.ConexionSQLCE);
+                    comando = new SqlCeCommand("INSERT INTO Inventario (sku,barras_2,cantidad,descripcion,ubicacion,ubicacion_2,precio,proveedor,categoria,almacen,nombre_almacen,id_conteo,barras_3,usuario,id_server,um,lote,fecha,hora,n_serie,inventario,fecha_caducidad,codigo4,forzado) " +
+                        "VALUES (@sku,@barras_2,@cantidad,@descripcion,@ubicacion,@ubicacion_2,@precio,@proveedor,@categoria,'',@nombre_almacen,@id_conteo,@barras_3,@usuario,@id_server,@um,@lote,@fecha,@hora,'',@inventario,@fecha_caducidad,@codigo4,@forzado)", llamaSQLCE.ConexionSQLCE);
                     agrega_parametros(delegate(string nombre, object valor) { comando.Parameters.AddWithValue(nombre, valor); }, cantidad);
                     comando.Parameters.AddWithValue("@fecha", DateTime.Now.ToString("yyyy-MM-dd"));
                     comando.Parameters.AddWithValue("@hora", DateTime.Now.ToString("hh:mm:ss tt"));
@@ -597,6 +504,7 @@ namespace SSMWM
             agrega("@um", um);
             agrega("@lote", txtLote.Text.Trim());
             agrega("@inventario", Inicio.id_inventario ?? "");
+            agrega("@forzado", forzado ? "1" : "0");
         }
 
         /// <summary>
@@ -672,15 +580,6 @@ namespace SSMWM
             {
                 menu.SelectedIndex = -1;
                 teclado.Enabled = !teclado.Enabled;
-            }
-        }
-
-        private void inventario_captura_Closing(object sender, CancelEventArgs e)
-        {
-            // Only OK and Cancel close the form, so a Yes or No left by a message does not.
-            if (DialogResult != DialogResult.OK && DialogResult != DialogResult.Cancel)
-            {
-                e.Cancel = true;
             }
         }
     }
