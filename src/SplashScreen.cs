@@ -139,8 +139,6 @@ namespace SSMWM
             try
             {
                 actualizaBD();
-                LoginForm formularioL = new LoginForm();
-                formularioL.ShowDialog();
             }
             catch 
             {
