@@ -6,8 +6,8 @@ CREATE TABLE IF NOT EXISTS inventarios (
   auditor VARCHAR(100) DEFAULT '',
   gerente VARCHAR(100) DEFAULT '',
   subgerente VARCHAR(100) DEFAULT '',
-  inicio_conteo VARCHAR(20) DEFAULT '',
-  fin_conteo VARCHAR(20) DEFAULT '',
+  inicio_conteo INT DEFAULT 0,
+  fin_conteo INT DEFAULT 0,
   fecha_creacion VARCHAR(20) DEFAULT '',
   nombre_usuario VARCHAR(100) DEFAULT '',
   eliminado CHAR(1) NOT NULL DEFAULT '0'
