@@ -156,16 +156,15 @@ namespace SSMWM
                     return;
                 }
 
-                // Storing the answer in the form's DialogResult starts closing a modal form. The
-                // Closing handler cancels that close because Yes and No are neither OK nor Cancel,
-                // so the form stays open whichever button is pressed.
-                DialogResult = MessageBoxEx.Show(
+                // The answer is kept apart from the form's DialogResult: set there, it asks the
+                // modal form to close, and the refused close (see Closing) resets it.
+                var respuesta = MessageBoxEx.Show(
                     "A continuación el inventario de la terminal será sincronizado con el servidor. \n¿Desea continuar?",
                     "Aviso",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                     MessageBoxDefaultButton.Button1);
 
-                if (DialogResult == DialogResult.No) return;
+                if (respuesta == DialogResult.No) return;
 
                 Cursor.Current = Cursors.WaitCursor;
 
@@ -468,8 +467,7 @@ namespace SSMWM
         private void panelExportacionServidor_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Only OK (successful export) or Cancel (Salir in the menu) may close the form. Any
-            // other DialogResult, such as the Yes or No kept from the confirmation box, cancels
-            // the close.
+            // other DialogResult cancels the close.
             if (DialogResult == DialogResult.OK || DialogResult == DialogResult.Cancel) return;
 
             e.Cancel = true;

@@ -320,9 +320,9 @@ namespace SSMWM
                 {
                     str1 = "\t";
                 }
-                if (str1 == "2 Tabs")
+                if (str1 == "2 Tab")
                 {
-                    str1 = "\t\\t";
+                    str1 = "\t\t";
                 }
                 Stream str2 = File.Create(RutaArchivo);
                 StreamWriter streamWriter = new StreamWriter(str2, System.Text.Encoding.UTF8);
@@ -354,12 +354,10 @@ namespace SSMWM
                     }
                     StreamWriter TextWriter = streamWriter;
                     string str6 = str4;
-                    char[] trimChars = new char[1];
-                    // Convert.ToChar accepts only a one-character string, so the delimiter used
-                    // here must be a single character. TrimEnd removes every trailing delimiter,
-                    // so trailing empty cells are dropped as well: cells "5", "A", "" become "5,A"
-                    // rather than "5,A,".
-                    trimChars[0] = Convert.ToChar(str1);
+                    // TrimEnd removes every trailing delimiter character, so trailing empty
+                    // cells are dropped as well: cells "5", "A", "" become "5,A" rather than
+                    // "5,A,".
+                    char[] trimChars = str1.ToCharArray();
                     TextWriter.WriteLine(str6.TrimEnd(trimChars));
                 }
                 // WriteLine adds its own newline after "\n\n", which leaves blank lines between
@@ -762,11 +760,10 @@ namespace SSMWM
                 }
                 else
                 {
-                    // The answer is stored in the form's own DialogResult, which on a modal form
-                    // asks it to close. The Closing handler refuses both Yes and No, so the screen
-                    // stays open after this prompt whichever button is pressed.
-                    this.DialogResult = MessageBoxEx.Show("Todos los registros guardados serán eliminados de la aplicación.\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (this.DialogResult == DialogResult.No)
+                    // The answer is kept apart from the form's DialogResult: set there, it asks the
+                    // modal form to close, and the refused close (see Closing) resets it.
+                    DialogResult respuesta = MessageBoxEx.Show("Todos los registros guardados serán eliminados de la aplicación.\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    if (respuesta == DialogResult.No)
                         return;
                     this.llamaSQLCE.AbreConSQLCE();
                     SqlCeCommand sqlCeCommand = new SqlCeCommand("DELETE FROM Inventario;", this.llamaSQLCE.ConexionSQLCE);
@@ -790,8 +787,8 @@ namespace SSMWM
 
         private void inventario_reporte_chr_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Only OK and Cancel may close the form. Any other DialogResult, such as the Yes or No
-            // left by the delete prompt, is cancelled here, so the Salir item is the way out.
+            // Only OK and Cancel may close the form. Any other DialogResult is cancelled here, so
+            // the Salir item is the way out.
             if (DialogResult == DialogResult.OK || DialogResult == DialogResult.Cancel)
                 return;
             e.Cancel = true;
@@ -806,15 +803,9 @@ namespace SSMWM
         {
             try
             {
+                // The word ("Tab", "2 Tab") is saved, not the tabs: whitespace alone in an element
+                // is dropped when the settings are read back. ExportarTXT maps the word.
                 string str = this.txt_delimitador.Text;
-                if (str == "Tab")
-                {
-                    str = "\t";
-                }
-                if (str == "2 Tab")
-                {
-                    str = "\t\t";
-                }
                 if (File.Exists(General.ruta_archivo_configuraciones))
                 {
                     XmlDocument xmlDocument = new XmlDocument();
