@@ -146,6 +146,7 @@ namespace SSMWM.Tests
             finally
             {
                 if (itcAntes == null) File.Delete(itc); else File.WriteAllText(itc, itcAntes);
+                File.Delete(puerto);
             }
             Assert.StartsWith("! 0 200 200 461 1\r\nT 5 0 25 25 REPORTE GENERAL\r\n", tickets["Zebra"]);
             Assert.Contains("T 7 0 25 180 Tornillo\r\nT 5 0 25 205 8.00      A1\r\nT 7 0 25 233 Tuerca\r\nT 5 0 25 258 7.00      B2\r\n", tickets["Zebra"]);
