@@ -315,8 +315,8 @@ namespace SSMWM
                 // is the second one, No, so a stray Enter goes back to the combo.
                 if (String.IsNullOrEmpty(almacen))
                 {
-                    DialogResult = MessageBoxEx.Show("No has capturado el nombre del almacén donde se realizará el conteo.\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-                    if (DialogResult == DialogResult.No)
+                    DialogResult respuesta = MessageBoxEx.Show("No has capturado el nombre del almacén donde se realizará el conteo.\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                    if (respuesta == DialogResult.No)
                     {
                         comboAlmacen.Focus();
                         return;

@@ -391,8 +391,8 @@ namespace SSMWM
         private void salirSinGuardar()
         {
             //Pregunta si desea cancelar el ingreso
-            DialogResult = MessageBoxEx.Show("¿Deseas descartar la captura de los números de serie?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-            if (DialogResult == DialogResult.No)
+            DialogResult respuesta = MessageBoxEx.Show("¿Deseas descartar la captura de los números de serie?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+            if (respuesta == DialogResult.No)
             {
                 txt_dato.Focus();
                 return;
@@ -439,9 +439,7 @@ namespace SSMWM
 
         private void numeros_serie_Closing(object sender, CancelEventArgs e)
         {
-            // Only OK (saved) and Cancel (discarded) may close the form. This also keeps the
-            // Yes/No answers written into DialogResult by the confirmation prompts from closing
-            // it.
+            // Only OK (saved) and Cancel (discarded) may close the form.
             if (DialogResult != DialogResult.OK && DialogResult != DialogResult.Cancel)
             {
                 e.Cancel = true;
@@ -610,10 +608,8 @@ namespace SSMWM
                     return;
                 }
                 //Segunda consulta para confirmar la eliminación.
-                DialogResult = MessageBoxEx.Show("¿Deseas eliminar el registro seleccionado?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-                // As in salirSinGuardar, the Yes or No stored in DialogResult is blocked by the
-                // Closing handler, so answering does not close the form.
-                if (DialogResult == DialogResult.No)
+                DialogResult respuesta = MessageBoxEx.Show("¿Deseas eliminar el registro seleccionado?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                if (respuesta == DialogResult.No)
                 {
                     txt_dato.Focus();
                     return;

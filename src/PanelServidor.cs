@@ -205,11 +205,10 @@ namespace SSMWM
                     return;
                 }
 
-                // The confirmation answer is stored in the form's DialogResult.
-                // panelServidor_Closing lets the form close only on OK or Cancel, so a stored Yes
-                // or No does not close it.
-                DialogResult = MessageBoxEx.Show("Se importarán los productos del inventario seleccionado.\nEl proceso puede durar varios minutos.\n¿Desea continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (DialogResult == DialogResult.No)
+                // The answer is kept apart from the form's DialogResult: set there, it asks the
+                // modal form to close, and the refused close (see panelServidor_Closing) resets it.
+                DialogResult respuesta = MessageBoxEx.Show("Se importarán los productos del inventario seleccionado.\nEl proceso puede durar varios minutos.\n¿Desea continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (respuesta == DialogResult.No)
                 {
                     return;
                 }
@@ -536,8 +535,7 @@ namespace SSMWM
         private void panelServidor_Closing(object sender, CancelEventArgs e)
         {
             // Only OK (not set in this file) or Cancel (the Salir menu item) may close the form.
-            // Any other DialogResult, including the Yes or No left by the import confirmation,
-            // cancels the close.
+            // Any other DialogResult cancels the close.
             if (DialogResult != DialogResult.OK && DialogResult != DialogResult.Cancel)
             {
                 e.Cancel = true;

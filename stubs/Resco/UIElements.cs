@@ -275,12 +275,17 @@ namespace Resco.UIElements
     {
         ComboBox Box => (ComboBox)Control;
         protected override Control CreateControl() => new ComboBox();
+        int indice = -1;   // an index chosen before the items are given is kept for them
         public string[] StringData
         {
             get => Box.Items.Cast<object>().Select(o => o.ToString()).ToArray();
-            set { Box.Items.Clear(); Box.Items.AddRange(value); }
+            set { Box.Items.Clear(); Box.Items.AddRange(value); if (indice < value.Length) Box.SelectedIndex = indice; }
         }
-        public int SelectedIndex { get => Box.SelectedIndex; set => Box.SelectedIndex = value; }
+        public int SelectedIndex
+        {
+            get => Box.Items.Count == 0 ? indice : Box.SelectedIndex;
+            set { indice = value; if (value < Box.Items.Count) Box.SelectedIndex = value; }
+        }
         public UIComboBoxStyle DropDownStyle { get; set; }   // DropDown, as the WinForms combo box is
     }
 
