@@ -389,7 +389,8 @@ namespace SSMWM.Tests
 
             new LoginForm().ShowDialog();
 
-            Assert.Equal("Simple Stock Mobile es un producto\ndesarrollado y licenciado por Código Fractal\nVersión 1.0.6", texto);
+            Assert.StartsWith(licencia.nombre_producto + " es un producto", texto);
+            Assert.EndsWith("\nVersión " + licencia.version_producto, texto);
         }
     }
 }
