@@ -746,7 +746,7 @@ namespace SSMWM
             // 
             // codigo_barras
             // 
-            this.codigo_barras.CellSource.ColumnName = "codigo_barras";
+            this.codigo_barras.CellSource.ColumnName = "barras_2";
             this.codigo_barras.DesignName = "codigo_barras";
             this.codigo_barras.Location = new System.Drawing.Point(120, 0);
             this.codigo_barras.Name = "codigo_barras";
