@@ -117,10 +117,10 @@ namespace SSMWM
 
         void importarCSV()
         {
-            // linea starts at 1 and rises once per data row, then once more before an error
-            // message. With one header line and rows 2–4 valid, a bad row 5 gives 1 + 3 + 1 = 5,
-            // which matches its line in the file.
-            int linea = 1;
+            // linea rises once per header and data row, then once more before an error message.
+            // With one header line and rows 2–4 valid, a bad row 5 gives 1 + 3 + 1 = 5, which
+            // matches its line in the file; without the header, a bad row 4 gives 3 + 1 = 4.
+            int linea = 0;
 
             try
             {
@@ -193,8 +193,8 @@ namespace SSMWM
 
                             // Header lines are skipped only on an exact match after $ and ' are
                             // stripped. A header with other spelling, case or spacing goes through
-                            // the column check like any data row. Skipped headers advance neither
-                            // linea nor the progress bar.
+                            // the column check like any data row. Skipped headers advance linea but
+                            // not the progress bar.
                             if (linea_procesada != "codigo_1,codigo_2,codigo_3,descripcion,precio_venta" &&
                                 linea_procesada != "Codigo1,Codigo2,Codigo3,Descripcion,PrecioVenta" &&
                                 linea_procesada != "Codigo1,Codigo2,Codigo3,Descripcion,PrecioVenta,CantidadTeorica")
@@ -284,6 +284,7 @@ namespace SSMWM
                                     return;
                                 }
                             }
+                            else linea++;
                         }
 
                         //Se cierran los accesos a los archivos.
