@@ -41,6 +41,9 @@ SQL
   wait_for "licence server" test -s "$RUN/licence.port" || return 1
   export http_proxy=http://127.0.0.1:$(cat "$RUN/licence.port")
   export MONO_IOMAP=all
+  # No sound card here: the alert sounds go to ALSA's null device (else each leaves a thread spinning).
+  printf 'pcm.!default { type null }\nctl.!default { type null }\n' >"$RUN/asound.conf"
+  export ALSA_CONFIG_PATH=$RUN/asound.conf
 }
 
 services_stop() {

@@ -306,8 +306,8 @@ namespace SSMWM
                         break;
                     case 8:
                         // Button2 (No) is the default, so pressing Enter does not delete.
-                        this.DialogResult = MessageBoxEx.Show("¿Deseas eliminar el producto seleccionado del catálogo?\nEsta acción no se puede deshacer.", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-                        if (this.DialogResult == DialogResult.No)
+                        DialogResult respuesta = MessageBoxEx.Show("¿Deseas eliminar el producto seleccionado del catálogo?\nEsta acción no se puede deshacer.", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                        if (respuesta == DialogResult.No)
                         {
                             return;
                         }

@@ -153,12 +153,12 @@ namespace SSMWM
                     return;
                 }
 
-                // The answer is kept in the form's DialogResult, so the Closing handler decides
-                // whether the screen stays open. Only an explicit No stops the import.
-                DialogResult = MessageBoxEx.Show("Se importará el catálogo de usuarios del servidor.\nEl proceso puede durar varios minutos.\n" +
+                // The answer is kept apart from the form's DialogResult: set there, it asks the
+                // modal form to close, and the refused close resets it. Only No stops the import.
+                DialogResult respuesta = MessageBoxEx.Show("Se importará el catálogo de usuarios del servidor.\nEl proceso puede durar varios minutos.\n" +
                                                  "¿Desea continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
-                if (this.DialogResult == DialogResult.No)
+                if (respuesta == DialogResult.No)
                 {
                     return;
                 }
@@ -305,8 +305,7 @@ namespace SSMWM
         private void UsuariosImportacionServidor_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Only OK (after a successful import) and Cancel (the Salir item) may close the
-            // screen. Any other DialogResult is refused, including the Yes/No answer that
-            // sincronizacion stores in DialogResult.
+            // screen. Any other DialogResult is refused.
             if (this.DialogResult != DialogResult.OK && this.DialogResult != DialogResult.Cancel)
             {
                 e.Cancel = true;

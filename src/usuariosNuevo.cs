@@ -51,8 +51,6 @@ namespace SSMWM
             this.llamaSQLCE = new ConexionBD();
             this.llamaDTs = new DataTables();
             this.idUsuarioSeleccionado = id;
-            string[] strArray = new string[] { "Capturista de inventario", "Supervisor de inventario" };
-            this.uiComboBox1.StringData = strArray;
             // A non-empty id switches the header to edit mode and loads the stored record into the
             // fields.
             if (!string.IsNullOrEmpty(this.idUsuarioSeleccionado))
@@ -60,6 +58,8 @@ namespace SSMWM
                 this.label6.Text = "EDITAR USUARIO";
                 this.consultaDatos();
             }
+            string[] strArray = new string[] { "Capturista de inventario", "Supervisor de inventario" };
+            this.uiComboBox1.StringData = strArray;
             // With no accounts in the table, the first one is forced to the supervisor role and
             // the role cannot be changed.
             if (DataTables.dtUsuarios().Rows.Count == 0)
