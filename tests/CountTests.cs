@@ -50,10 +50,6 @@ namespace SSMWM.Tests
             return string.Join(" | ", rows);
         }
 
-        /// <summary>A step that opens windows of its own runs from the form's message loop, so that
-        /// the helper can act on those windows too.</summary>
-        static Action<Form> Later(Action<Form> step) => f => f.BeginInvoke(step, f);
-
         static void Menu(Form f, int item) => ((Resco.Controls.CommonControls.ToolbarControl)Field(f, "menu")).SelectedIndex = item;
 
         /// <summary>Scans a code (ending in Enter) and, when a quantity is given, types it and presses Enter.</summary>

@@ -52,6 +52,10 @@ namespace SSMWM.Tests
             return this;
         }
 
+        /// <summary>A step that opens windows of its own runs from the form's message loop (not
+        /// inside the timer's tick), so that the windows it opens get their own steps.</summary>
+        public static Action<Form> Later(Action<Form> step) => f => f.BeginInvoke(step, f);
+
         public void Dispose() => timer.Dispose();
 
         /// <summary>A private or internal field of an object (or of a type, for a static one).</summary>

@@ -63,10 +63,6 @@ namespace SSMWM.Tests
             return text;
         }
 
-        /// <summary>A step that opens windows of its own runs from the form's message loop, so that
-        /// the helper can answer them.</summary>
-        static Action<Form> Later(Action<Form> step) => f => f.BeginInvoke(step, f);
-
         static ComboBox Combo(Form f, string name) => (ComboBox)Field(f, name);
 
         [Fact]

@@ -249,7 +249,7 @@ namespace SSMWM.Tests
 
         /// <summary>Like boxes.When, but the step runs once the timer's tick is over, so that the
         /// dialogs it opens get their own steps.</summary>
-        void On(string form, Action<Form> step) => boxes.When(form, f => f.BeginInvoke(new Action(() => step(f))));
+        void On(string form, Action<Form> step) => boxes.When(form, Later(step));
 
         /// <summary>From the reports screen: Export, "send to the server", host and inventory id
         /// typed, the export started and its question answered; Salir if the panel stays open.</summary>

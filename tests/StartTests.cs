@@ -45,10 +45,6 @@ namespace SSMWM.Tests
         /// <summary>Taps an item of a form's toolbar.</summary>
         static void Menu(Form f, int item) => ((ToolbarControl)Field(f, "menu")).SelectedIndex = item;
 
-        /// <summary>A step that opens windows of its own runs from the form's message loop, so that
-        /// the helper can act on those windows too.</summary>
-        static Action<Form> Later(Action<Form> step) => f => f.BeginInvoke(step, f);
-
         /// <summary>Notes a screen that opened and leaves it.</summary>
         void Leave(Form f)
         {
