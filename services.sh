@@ -1,6 +1,6 @@
 # Sourced by test.sh and start.sh: services_start starts what the program needs (MariaDB on
 # 127.0.0.1:3313 with src/server_schema.sql, Xvfb, the licence server stand-in) and exports
-# DISPLAY, http_proxy and MONO_IOMAP; services_stop stops them. State lives in .run/ (ignored).
+# DISPLAY, http_proxy, MONO_IOMAP and COREDLL_TIME_FILE; services_stop stops them. State lives in .run/ (ignored).
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 RUN=$ROOT/.run
 
@@ -41,6 +41,8 @@ SQL
   wait_for "licence server" test -s "$RUN/licence.port" || return 1
   export http_proxy=http://127.0.0.1:$(cat "$RUN/licence.port")
   export MONO_IOMAP=all
+  # The coredll stand-in records the time the program sets here instead of changing the clock.
+  export COREDLL_TIME_FILE=$RUN/clock.txt
   # No sound card here: the alert sounds go to ALSA's null device (else each leaves a thread spinning).
   printf 'pcm.!default { type null }\nctl.!default { type null }\n' >"$RUN/asound.conf"
   export ALSA_CONFIG_PATH=$RUN/asound.conf
