@@ -21,7 +21,7 @@ namespace Resco.Controls.OutlookControls
         public enum ButtonType { Flat, Gradient, ExpandedButton10 }
 
         public ButtonType ButtonStyle { get; set; }
-        public new RescoBorderStyle BorderStyle { get; set; }
+        public RescoBorderStyle BorderStyle { get; set; }
         public Color BorderColor { get; set; }
         public int BorderCornerSize { get; set; }
         public GradientColor GradientColors { get; set; }
