@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using Resco.Controls.AdvancedList;
-using Resco.Controls.CommonControls;
 using Xunit;
 using static SSMWM.Tests.MessageBoxes;
 
@@ -32,27 +29,8 @@ namespace SSMWM.Tests
 
         public void Dispose() => boxes.Dispose();
 
-        static void Local(string sql)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConSQLCE();
-            new SqlCeCommand(sql, bd.ConexionSQLCE).ExecuteNonQuery();
-            bd.CierraConSQLCE();
-        }
-
         static string[] Rows(string sql) =>
             DataTables.dtGeneralSQLCE(sql).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)).ToArray();
-
-        /// <summary>Runs SQL on the server; the id of the last row it inserted.</summary>
-        static long Server(string sql)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConMySQL();
-            var cmd = new MySqlCommand(sql, bd.ConexionMySQL);
-            cmd.ExecuteNonQuery();
-            bd.CierraConMySQL();
-            return cmd.LastInsertedId;
-        }
 
         /// <summary>Acts on a form once it shows, after the timer's tick so that the dialogs it opens are
         /// answered too. A form still open afterwards is a failure, and is closed so the test goes on.</summary>
@@ -67,7 +45,6 @@ namespace SSMWM.Tests
             };
         })));
 
-        static void Pick(object form, string menu, int item) => ((ToolbarControl)Field(form, menu)).SelectedIndex = item;
 
         /// <summary>Clicks a button cell of a row of the form's list, as a user taps it.</summary>
         static void ClickCell(Form form, int row, int cell) =>
@@ -101,7 +78,7 @@ namespace SSMWM.Tests
             Assert.Equal("B200", list.DataRows[0][((RowTemplate)Field(cat, "primera_vista")).CellTemplates[1].CellSource.ColumnName]);
 
             On("productosNuevo", f => { Type(f, "txtCodigo1", "D400"); Type(f, "txtDescripcion", "Serrucho"); Click(f, "btn_guardar"); });
-            Pick(cat, "menu", 2);
+            Menu(cat, 2);
             Assert.Equal("3 coincidencias", LabelText(cat, "lblTotal"));
 
             Type(cat, "txtDato", "A100", true);
@@ -119,7 +96,7 @@ namespace SSMWM.Tests
             boxes.Answers.Enqueue(DialogResult.Yes);
             ClickCell(cat, 0, 8);
             Assert.Equal("0 coincidencias", LabelText(cat, "lblTotal"));
-            Pick(cat, "menu", 0);
+            Menu(cat, 0);
 
             Assert.Null(failure);
             Assert.Equal(new[] { "C300,Pinzas", "D400,Serrucho" }, Rows("SELECT sku, descripcion FROM catalogo ORDER BY sku"));
@@ -130,12 +107,12 @@ namespace SSMWM.Tests
         {
             Local("INSERT INTO catalogo (sku, barras_2, barras_3, descripcion, precio, cantidad_teorica) VALUES ('A100', 'B200', '', 'Martillo', 1, 0), ('C300', '', 'C303', 'Pinzas', 2, 0)");
             // A new product whose main code is another's Código 2 is refused.
-            On("productosNuevo", f => { Type(f, "txtCodigo1", "B200"); Type(f, "txtDescripcion", "Otro"); Click(f, "btn_guardar"); Pick(f, "menu", 0); });
+            On("productosNuevo", f => { Type(f, "txtCodigo1", "B200"); Type(f, "txtDescripcion", "Otro"); Click(f, "btn_guardar"); Menu(f, 0); });
             new productosNuevo("0", "registrar").ShowDialog();
             // Editing a product that keeps its own codes is saved; taking another's Código 3 is refused.
             On("productosNuevo", f => { Type(f, "txtDescripcion", "Martillo grande"); Click(f, "btn_guardar"); });
             new productosNuevo("1", "editar").ShowDialog();
-            On("productosNuevo", f => { Type(f, "txtCodigo2", "C303"); Click(f, "btn_guardar"); Pick(f, "menu", 0); });
+            On("productosNuevo", f => { Type(f, "txtCodigo2", "C303"); Click(f, "btn_guardar"); Menu(f, 0); });
             new productosNuevo("1", "editar").ShowDialog();
 
             Assert.Null(failure);
@@ -162,7 +139,7 @@ namespace SSMWM.Tests
                 Click(f, "btn_guardar");
             });
             ClickCell(cat, 0, 6);
-            Pick(cat, "menu", 0);
+            Menu(cat, 0);
 
             Assert.Null(failure);
             Assert.Equal("La cantidad no debe ser mayor a 50", refused);
@@ -193,7 +170,7 @@ namespace SSMWM.Tests
                 boxes.Answers.Enqueue(DialogResult.Yes);
                 Click(f, "uiButton2");
                 total = LabelText(f, "lblTotal");
-                Pick(f, "menu", 0);
+                Menu(f, 0);
             });
             var panel = new PanelControl();
             panel.Show();
@@ -216,12 +193,12 @@ namespace SSMWM.Tests
             On("usuariosCatalogo", f =>
             {
                 boxes.Answers.Enqueue(DialogResult.Yes);
-                On("usuariosNuevo", n => { Type(n, "txtNombre", "Otra Ana"); Type(n, "txtUsuario", "ana"); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd"); Click(n, "btn_guardar"); Pick(n, "menu", 0); });
+                On("usuariosNuevo", n => { Type(n, "txtNombre", "Otra Ana"); Type(n, "txtUsuario", "ana"); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd"); Click(n, "btn_guardar"); Menu(n, 0); });
                 Click(f, "btn_guardar");
                 SelectRow(f, 1);
                 Click(f, "uiButton3");
                 Click(f, "uiButton2");
-                Pick(f, "menu", 0);
+                Menu(f, 0);
             });
             new usuariosCatalogo().ShowDialog();
 
@@ -245,9 +222,9 @@ namespace SSMWM.Tests
             {
                 boxes.Answers.Enqueue(DialogResult.Yes);
                 On("usuariosImportacionServidor", n => Click(n, "btn_sincronizar"));
-                Pick(f, "menu", 2);
+                Menu(f, 2);
                 listed = ((Resco.Controls.SmartGrid.SmartGrid)Field(f, "smartGrid")).Rows.Count;
-                Pick(f, "menu", 0);
+                Menu(f, 0);
             });
             new usuariosCatalogo().ShowDialog();
 
@@ -285,7 +262,7 @@ namespace SSMWM.Tests
             Click(c, "btnBuscar");
             boxes.Answers.Enqueue(DialogResult.Yes);
             Click(c, "btnImportar");
-            if (c.DialogResult != DialogResult.OK) Pick(c, "menu", 0);
+            if (c.DialogResult != DialogResult.OK) Menu(c, 0);
         });
 
         [Fact]
@@ -303,7 +280,7 @@ namespace SSMWM.Tests
             var cat = new ProductosCatalogo();
             cat.Show();
             string total = LabelText(cat, "lblTotal");
-            Pick(cat, "menu", 0);
+            Menu(cat, 0);
 
             Assert.Null(failure);
             Assert.Equal("2 coincidencias", total);
@@ -386,7 +363,7 @@ namespace SSMWM.Tests
             {
                 Type(p, "txtIdInventario", id.ToString());
                 Click(p, "btn_sincronizar");
-                Pick(p, "menu", 0);
+                Menu(p, 0);
             });
             new PanelImportacionServidor().ShowDialog();
 

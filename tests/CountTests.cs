@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -34,14 +33,6 @@ namespace SSMWM.Tests
             Inicio.id_inventario = null;
         }
 
-        static void Local(string sql)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConSQLCE();
-            new SqlCeCommand(sql, bd.ConexionSQLCE).ExecuteNonQuery();
-            bd.CierraConSQLCE();
-        }
-
         /// <summary>The rows of a query, each as its values joined by commas, rows joined by " | ".</summary>
         static string Rows(DataTable dt)
         {
@@ -49,8 +40,6 @@ namespace SSMWM.Tests
             foreach (DataRow r in dt.Rows) rows.Add(string.Join(",", r.ItemArray));
             return string.Join(" | ", rows);
         }
-
-        static void Menu(Form f, int item) => ((Resco.Controls.CommonControls.ToolbarControl)Field(f, "menu")).SelectedIndex = item;
 
         /// <summary>Scans a code (ending in Enter) and, when a quantity is given, types it and presses Enter.</summary>
         static void Count(Form f, string code, string quantity = null)
@@ -162,13 +151,11 @@ namespace SSMWM.Tests
             General.inventario_remoto = "1";
             Inicio.id_inventario = "41";
             LoginForm.id_usuario = "7";
-            var bd = new ConexionBD();
-            bd.AbreConMySQL();
-            new MySqlCommand("INSERT INTO productos (id_producto, inventario, codigo_1, descripcion, precio) VALUES (900, 41, '7501', 'Agua 1L', 10)", bd.ConexionMySQL).ExecuteNonQuery();
-            bd.CierraConMySQL();
+            Server("INSERT INTO productos (id_producto, inventario, codigo_1, descripcion, precio) VALUES (900, 41, '7501', 'Agua 1L', 10)");
 
             Capture(f => { Count(f, "7501", "3"); Count(f, "888", "1"); }, boxes);
 
+            var bd = new ConexionBD();
             bd.AbreConMySQL();
             var dt = new DataTable();
             new MySqlDataAdapter("SELECT i.codigo_1, i.cantidad, i.descripcion, i.nombre_almacen, i.nombre_usuario, i.usuario, i.forzado, p.forzado " +

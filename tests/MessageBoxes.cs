@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 
 namespace SSMWM.Tests
 {
@@ -80,6 +82,9 @@ namespace SSMWM.Tests
                 .GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(((Resco.UIElements.UIElement)Field(form, element)).Control, new object[] { EventArgs.Empty });
 
+        /// <summary>Taps an item of a form's toolbar.</summary>
+        public static void Menu(object form, int item) => ((Resco.Controls.CommonControls.ToolbarControl)Field(form, "menu")).SelectedIndex = item;
+
         /// <summary>Types a text into a Resco element and presses Enter in it.</summary>
         public static void Type(object form, string element, string text, bool enter = false)
         {
@@ -89,6 +94,29 @@ namespace SSMWM.Tests
             c.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(Keys.Enter) });
             c.GetType().GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyPressEventArgs('\r') });
             c.GetType().GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        /// <summary>Runs SQL on the local database, the values given as @p0, @p1…</summary>
+        public static void Local(string sql, params object[] values)
+        {
+            var bd = new ConexionBD();
+            bd.AbreConSQLCE();
+            var cmd = new SqlCeCommand(sql, bd.ConexionSQLCE);
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            cmd.ExecuteNonQuery();
+            bd.CierraConSQLCE();
+        }
+
+        /// <summary>Runs SQL on the server, the values given as @p0, @p1…; the id of the last row it inserted.</summary>
+        public static long Server(string sql, params object[] values)
+        {
+            var bd = new ConexionBD();
+            bd.AbreConMySQL();
+            var cmd = new MySqlCommand(sql, bd.ConexionMySQL);
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            cmd.ExecuteNonQuery();
+            bd.CierraConMySQL();
+            return cmd.LastInsertedId;
         }
 
         /// <summary>A fresh install: no licence file, and the shipped database copied anew into DB\.</summary>

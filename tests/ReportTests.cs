@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -298,28 +297,10 @@ namespace SSMWM.Tests
                 .Select(r => string.Join("|", Enumerable.Range(0, g.Columns.Count).Select(c => g.Cells[r, c].Data.ToString()))).ToList();
         }
 
-        static void Local(string sql)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConSQLCE();
-            new SqlCeCommand(sql, bd.ConexionSQLCE).ExecuteNonQuery();
-            bd.CierraConSQLCE();
-        }
-
         /// <summary>A count saved as the counting screen saves it (local mode).</summary>
-        static void Cuenta(string sku, string descripcion, decimal precio, decimal cantidad, string ubicacion)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConSQLCE();
-            var cmd = new SqlCeCommand("INSERT INTO Inventario (sku,barras_2,cantidad,descripcion,ubicacion,ubicacion_2,precio,proveedor,categoria,almacen,nombre_almacen,id_conteo,barras_3,usuario,id_server,um,lote,fecha,hora,n_serie,inventario,fecha_caducidad,codigo4,forzado) " +
-                "VALUES (@sku,'',@cantidad,@descripcion,@ubicacion,'',@precio,'','Ferretería','','Central','','','ana','','PZ','','2024-05-01','10:00:00 AM','','','','','0')", bd.ConexionSQLCE);
-            cmd.Parameters.AddWithValue("@sku", sku);
-            cmd.Parameters.AddWithValue("@cantidad", cantidad);
-            cmd.Parameters.AddWithValue("@descripcion", descripcion);
-            cmd.Parameters.AddWithValue("@ubicacion", ubicacion);
-            cmd.Parameters.AddWithValue("@precio", precio);
-            cmd.ExecuteNonQuery();
-            bd.CierraConSQLCE();
-        }
+        static void Cuenta(string sku, string descripcion, decimal precio, decimal cantidad, string ubicacion) =>
+            Local("INSERT INTO Inventario (sku,barras_2,cantidad,descripcion,ubicacion,ubicacion_2,precio,proveedor,categoria,almacen,nombre_almacen,id_conteo,barras_3,usuario,id_server,um,lote,fecha,hora,n_serie,inventario,fecha_caducidad,codigo4,forzado) " +
+                "VALUES (@p0,'',@p1,@p2,@p3,'',@p4,'','Ferretería','','Central','','','ana','','PZ','','2024-05-01','10:00:00 AM','','','','','0')",
+                sku, cantidad, descripcion, ubicacion, precio);
     }
 }

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
-using MySql.Data.MySqlClient;
 using Resco.Controls.AdvancedList;
-using Resco.Controls.CommonControls;
 using Resco.UIElements;
 using Xunit;
 using static SSMWM.Tests.MessageBoxes;
@@ -42,35 +39,12 @@ namespace SSMWM.Tests
         static void RunProgram() =>
             typeof(General).Assembly.GetType("SSMWM.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 
-        /// <summary>Taps an item of a form's toolbar.</summary>
-        static void Menu(Form f, int item) => ((ToolbarControl)Field(f, "menu")).SelectedIndex = item;
-
         /// <summary>Notes a screen that opened and leaves it.</summary>
         void Leave(Form f)
         {
             shown.Add(f.GetType().Name);
             f.DialogResult = DialogResult.Cancel;
             f.Close();
-        }
-
-        static void Local(string sql, params object[] values)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConSQLCE();
-            var cmd = new SqlCeCommand(sql, bd.ConexionSQLCE);
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            cmd.ExecuteNonQuery();
-            bd.CierraConSQLCE();
-        }
-
-        static void Server(string sql, params object[] values)
-        {
-            var bd = new ConexionBD();
-            bd.AbreConMySQL();
-            var cmd = new MySqlCommand(sql, bd.ConexionMySQL);
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            cmd.ExecuteNonQuery();
-            bd.CierraConMySQL();
         }
 
         static void LocalUser(string usuario, string password, string admin) =>
