@@ -52,7 +52,7 @@ namespace SSMWM
                 // returns.
                 PanelLicencia ventana = new PanelLicencia();
                 ventana.ShowDialog();
-                Application.Exit();
+                Environment.Exit(0);
             }
         }
 
@@ -87,7 +87,7 @@ namespace SSMWM
 
                         PanelFechaHora ventana = new PanelFechaHora();
                         if (ventana.ShowDialog() != DialogResult.OK){
-                            Application.Exit();
+                            Environment.Exit(0);
                         }
                     }
                 }
@@ -174,7 +174,7 @@ namespace SSMWM
             {
                 if (n_usuarios() == 0)
                 {
-                    Application.Exit();
+                    Environment.Exit(0);
                     return;
                 }
                 this.Close();

@@ -286,9 +286,11 @@ namespace SSMWM
         private void actualiza_fecha_hora()
         {
             string mensaje = "La fecha y hora del dispositivo serán actualizados.\n¿Desea continuar?";
-            DialogResult = Resco.Controls.MessageBox.MessageBoxEx.Show(mensaje, "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            // The answer is kept apart from the form's DialogResult, which would close the panel:
+            // it closes with OK only once a date is saved.
+            DialogResult respuesta = Resco.Controls.MessageBox.MessageBoxEx.Show(mensaje, "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 
-            if (this.DialogResult == System.Windows.Forms.DialogResult.No)
+            if (respuesta == System.Windows.Forms.DialogResult.No)
             {
                 return;
             }

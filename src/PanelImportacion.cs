@@ -191,11 +191,10 @@ namespace SSMWM
                 InventariosLista inventarioslista = new InventariosLista();
                 if (inventarioslista.ShowDialog() == DialogResult.OK)
                 {
-                    // The form's DialogResult is reused to hold the answer. The Closing handler
-                    // lets the form close only on OK or Cancel, so a stored Yes or No never closes
-                    // it.
-                    this.DialogResult = Resco.Controls.MessageBox.MessageBoxEx.Show("Se importarán los parametros del inventario seleccionado incluyendo su catálogo de productos.\nEl proceso puede durar varios minutos.\n¿Desea continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (this.DialogResult == DialogResult.No)
+                    // The answer is kept apart from the form's DialogResult: set there, it asks the
+                    // modal form to close, and the refused close resets it. Only No stops the import.
+                    DialogResult respuesta = Resco.Controls.MessageBox.MessageBoxEx.Show("Se importarán los parametros del inventario seleccionado incluyendo su catálogo de productos.\nEl proceso puede durar varios minutos.\n¿Desea continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    if (respuesta == DialogResult.No)
                     {
                         return;
                     }
@@ -472,7 +471,7 @@ namespace SSMWM
                     Resco.Controls.MessageBox.MessageBoxEx.Show("La importación de los parametros del inventario fue exitosa.\nLa aplicación se cerrará para que los cambios se vean reflejados.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
                     // Exits so that the imported data and settings are reloaded on the next start,
                     // as the message tells the user.
-                    System.Windows.Forms.Application.Exit();
+                    Environment.Exit(0);
                 }
             }
             catch (Exception objError)

@@ -168,16 +168,15 @@ namespace SSMWM
                 }
 
 
-                // The answer is kept in DialogResult. Yes and No would close the form, but the
-                // Closing handler cancels any close that is not OK or Cancel, so the screen stays
-                // open.
-                this.DialogResult = Resco.Controls.MessageBox.MessageBoxEx.Show("Se importarán los productos del inventario seleccionado.\nEl proceso puede durar varios minutos.\n¿Desea continuar?",
+                // The answer is kept apart from the form's DialogResult: set there, it asks the
+                // modal form to close, and the refused close resets it. Only No stops the import.
+                DialogResult respuesta = Resco.Controls.MessageBox.MessageBoxEx.Show("Se importarán los productos del inventario seleccionado.\nEl proceso puede durar varios minutos.\n¿Desea continuar?",
                                                                                     "Atención",
                                                                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                                                                                     MessageBoxDefaultButton.Button2);
 
                 //si da clic en no, regresamos
-                if (this.DialogResult == DialogResult.No)
+                if (respuesta == DialogResult.No)
                 {
                     return;
                 }
@@ -410,8 +409,7 @@ namespace SSMWM
         }
 
         /// <summary>
-        /// Only OK (import finished) and Cancel (Salir) may close the form. The confirmation's Yes
-        /// or No also passes through DialogResult and must not close it.
+        /// Only OK (import finished) and Cancel (Salir) may close the form.
         /// </summary>
         private void panelImportacionServidor_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {

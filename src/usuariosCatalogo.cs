@@ -191,8 +191,8 @@ namespace SSMWM
             }
 
             // Button2 makes No the default, so an accidental confirm does not delete.
-            this.DialogResult = Resco.Controls.MessageBox.MessageBoxEx.Show("El usuario seleccionado será eliminado y ya no tendrá acceso a la aplicación.\n¿Deseas continuar?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-            if (this.DialogResult == DialogResult.No) { return; }
+            DialogResult respuesta = Resco.Controls.MessageBox.MessageBoxEx.Show("El usuario seleccionado será eliminado y ya no tendrá acceso a la aplicación.\n¿Deseas continuar?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            if (respuesta == DialogResult.No) { return; }
 
             // id_usuario comes from a zero-width column that stays bound so the row can be read
             // here.

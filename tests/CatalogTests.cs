@@ -153,7 +153,7 @@ namespace SSMWM.Tests
         [Fact]
         public void Users_are_added_edited_and_deleted_from_the_control_panel()
         {
-            string[] saved = null;
+            string[] saved = null, kept = null;
             string total = null;
             On("usuariosCatalogo", f =>
             {
@@ -166,7 +166,11 @@ namespace SSMWM.Tests
                 On("usuariosNuevo", n => { Type(n, "txtNombre", "Ana María"); Click(n, "btn_guardar"); });
                 Click(f, "uiButton3");
                 saved = Rows("SELECT id_usuario, nombres, usuario, password, permisos, admin FROM usuarios ORDER BY id_usuario");
+                // Beto is kept on a No, and deleted on a Yes.
                 SelectRow(f, 1);
+                boxes.Answers.Enqueue(DialogResult.No);
+                Click(f, "uiButton2");
+                kept = Rows("SELECT usuario FROM usuarios ORDER BY usuario");
                 boxes.Answers.Enqueue(DialogResult.Yes);
                 Click(f, "uiButton2");
                 total = LabelText(f, "lblTotal");
@@ -179,10 +183,12 @@ namespace SSMWM.Tests
 
             Assert.Null(failure);
             Assert.Equal(new[] { "1,Ana María,ana,,2,1", "11,Beto,beto," + EncrString.sha256_hash("abcd") + ",1,0" }, saved);
+            Assert.Equal(new[] { "ana", "beto" }, kept);
             Assert.Equal("1 usuarios", total);
             Assert.Equal(new[] { "ana" }, Rows("SELECT usuario FROM usuarios"));
             Assert.Equal("Será creado un nuevo usuario para el acceso a la aplicación.\n¿Deseas continuar?\n" +
                 "Se actualizarán los datos del usuario ana.\n¿Deseas continuar?\n" +
+                "El usuario seleccionado será eliminado y ya no tendrá acceso a la aplicación.\n¿Deseas continuar?\n" +
                 "El usuario seleccionado será eliminado y ya no tendrá acceso a la aplicación.\n¿Deseas continuar?\n", boxes.Text);
         }
 
@@ -336,13 +342,22 @@ namespace SSMWM.Tests
         {
             long id = ServerInventory("Inventario Norte");
             Local("INSERT INTO catalogo (sku, descripcion) VALUES ('VIEJO', 'Producto anterior')");
+            string[] kept = null;
+            boxes.Answers.Enqueue(DialogResult.No);
             boxes.Answers.Enqueue(DialogResult.Yes);
             On("MenuOpcionesImportacion", m => { Click(m, "radioServidor"); Click(m, "btnAceptar"); });
-            On("PanelImportacionServidor", p => Type(p, "txtHost", "127.0.0.1%" + id, true));
+            // A No keeps the device's catalogue; a second scan, answered Yes, imports.
+            On("PanelImportacionServidor", p =>
+            {
+                Type(p, "txtHost", "127.0.0.1%" + id, true);
+                kept = Rows("SELECT sku FROM catalogo");
+                Type(p, "txtHost", "127.0.0.1%" + id, true);
+            });
             var panel = new PanelControl();
             panel.Show();
             Click(panel, "btn_importacion_archivo");
             Assert.Null(failure);
+            Assert.Equal(new[] { "VIEJO" }, kept);
             Assert.True(panel.IsDisposed);
             Assert.Equal(new[] { id + ",Inventario Norte,Norte,1,3" }, Rows("SELECT id_inventario, nombre_inventario, sucursal, inicio_conteo, fin_conteo FROM inventarios"));
             Assert.Equal(new[] { $"N1,N1B,,Tornillo,2.5,{id}", $"N2,,N2C,Tuerca,1,{id}" }, Rows("SELECT sku, barras_2, barras_3, descripcion, precio, inventario FROM catalogo ORDER BY sku"));

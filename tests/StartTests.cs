@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -67,8 +68,8 @@ namespace SSMWM.Tests
         {
             var bd = new ConexionBD();
             Assert.Equal(0, bd.validaColumna("Inventario", "codigo4"));
-            // "Cerrar sesión" with no users calls Application.Exit, which under Mono does not end
-            // the modal loops: the main menu's window is closed instead.
+            // "Cerrar sesión" with no users ends the program, and this test's process with it: the
+            // main menu's window is closed instead.
             boxes.When("LoginForm", f => { shown.Add("LoginForm"); Menu(f, 0); })
                  .When("Inicio", f => { shown.Add("Inicio: " + Inicio.nombre_inventario); f.Close(); });
 
@@ -245,17 +246,29 @@ namespace SSMWM.Tests
             Assert.Equal("No hay productos en el catálogo.\n¿Deseas realizar la importación de tu catálogo de productos?\n", boxes.Text);
         }
 
+        /// <summary>This assembly's entry, run by the test below in a process of its own, since
+        /// leaving the licence screen ends the program: opens the main menu and prints what it saw.</summary>
+        static void Main()
+        {
+            var boxes = new MessageBoxes();
+            boxes.When("PanelLicencia", f => { Console.Write(boxes.Text + "PanelLicencia"); f.DialogResult = DialogResult.Cancel; })
+                 .When("Inicio", f => { Console.Write(" Inicio"); f.Close(); });
+            new Inicio().ShowDialog();
+            Console.Write(" still running");
+        }
+
         [Fact]
-        public void The_main_menu_of_a_user_whose_trial_has_ended_shows_the_licence_screen()
+        public void The_main_menu_of_a_user_whose_trial_has_ended_shows_the_licence_screen_and_ends_the_program()
         {
             new licencia().crea_archivo_licencia();
             new licencia().consultaPermisosUso();
-            boxes.When("PanelLicencia", Leave).When("Inicio", Leave);
+            var mono = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(StartTests).Assembly.Location + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            if (!mono.WaitForExit(60000)) mono.Kill();
 
-            new Inicio().ShowDialog();
-
-            Assert.StartsWith("Lo sentimos pero su periodo de evaluación ha terminado", boxes.Text);
-            Assert.Equal(new[] { "PanelLicencia" }, shown);
+            string seen = mono.StandardOutput.ReadToEnd();
+            Assert.StartsWith("Lo sentimos pero su periodo de evaluación ha terminado", seen);
+            Assert.EndsWith(".example\nPanelLicencia", seen);
+            Assert.Equal(0, mono.ExitCode);
         }
 
         [Fact]
@@ -330,22 +343,26 @@ namespace SSMWM.Tests
         }
 
         [Fact]
-        public void A_date_before_the_last_session_is_refused()
+        public void A_date_before_the_last_session_is_refused_and_the_panel_stays_for_another()
         {
             string archivo = Environment.GetEnvironmentVariable("COREDLL_TIME_FILE");
             File.Delete(archivo);
             Local("UPDATE sesion_info SET fh_acceso = '2026-03-10 08:00:00' WHERE id = 1");
             new General().lee_config_sql();
+            bool abierto = false;
             boxes.Answers.Enqueue(DialogResult.Yes);
             boxes.When("PanelFechaHora", Later(f =>
             {
                 ((UIDateTimeRoller)Field(f, "calendario")).Value = new DateTime(2026, 3, 9);
                 Click(f, "btn_guardar");
+                f.BeginInvoke((Action)(() => { abierto = f.Visible; Menu(f, 0); }));
             }));
 
-            new PanelFechaHora().ShowDialog();
+            DialogResult resultado = new PanelFechaHora().ShowDialog();
 
             Assert.Contains("La fecha no puede ser menor a 2026-03-10.", boxes.Text);
+            Assert.True(abierto);
+            Assert.Equal(DialogResult.Cancel, resultado);
             Assert.False(File.Exists(archivo));
         }
 
