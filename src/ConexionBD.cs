@@ -211,10 +211,13 @@ namespace SSMWM
                 string strQuery = "SELECT COUNT(sku) AS total FROM catalogo;";
                 SqlCeCommand cmd = new SqlCeCommand(strQuery, ConexionSQLCE);
                 val = Convert.ToInt32(cmd.ExecuteScalar());
+                cmd.Dispose();
                 this.CierraConSQLCE();
             }
             catch (Exception ex)
             {
+                // The connection is closed here too, so the next method can open it again.
+                this.CierraConSQLCE();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
             }
 

@@ -36,15 +36,15 @@ namespace SSMWM
         //------------------------------------------------------ 
         public void guarda_fecha_hora(string dia, string mes, string anio, string hora, string minutos, string segundos)
         {
-            // Second, Milliseconds and DayOfWeek stay 0, so the clock is set to the start of the
-            // given minute. Text that is not numeric, or is outside 0–65535, makes
-            // Convert.ToUInt16 throw.
+            // Milliseconds and DayOfWeek stay 0. Text that is not numeric, or is outside
+            // 0–65535, makes Convert.ToUInt16 throw.
             SYSTEMTIME st = new SYSTEMTIME();
             st.Day = Convert.ToUInt16(dia);
             st.Month = Convert.ToUInt16(mes) ;
             st.Year = Convert.ToUInt16(anio);
             st.Hour = Convert.ToUInt16(hora);
             st.Minute = Convert.ToUInt16(minutos) ;
+            st.Second = Convert.ToUInt16(segundos);
             
             SetLocalTime(ref st);
         }

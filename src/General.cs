@@ -71,6 +71,11 @@ namespace SSMWM
 
         public static string usuario_sesion;
 
+        // The built-in administrator (LoginForm) and the master password (Password).
+        public static string usuario_administrador;
+        public static string password_administrador;
+        public static string password_maestro;
+
         public static string fecha_hora_sesion;
         
         public static string delimitador =                  ",";  
@@ -165,6 +170,10 @@ namespace SSMWM
 
                     // Overwrites the "," default only when every earlier read has succeeded.
                     delimitador = n.SelectSingleNode("exportacion/delimitador").InnerText;
+
+                    usuario_administrador = n.SelectSingleNode("administrador/usuario").InnerText;
+                    password_administrador = n.SelectSingleNode("administrador/password").InnerText;
+                    password_maestro = n.SelectSingleNode("administrador/password_maestro").InnerText;
                 }
             }
             catch (Exception Ex)
@@ -198,6 +207,7 @@ namespace SSMWM
 
                 reader.Dispose();
                 reader.Close();
+                mdc.Dispose();
 
                 llamaSQLCE.CierraConSQLCE();
             }

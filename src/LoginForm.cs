@@ -63,8 +63,8 @@ namespace SSMWM
             if (nUsuarios == 0)
             {
                 es_admin = 1;
-                txtUsuario.Text = "admin";
-                txtPass.Text = "130813";
+                txtUsuario.Text = General.usuario_administrador;
+                txtPass.Text = General.password_administrador;
                 iniciar_sesion();
             }
         }
@@ -362,7 +362,7 @@ namespace SSMWM
                     return;
                 }
                 //verifica si es el administrador master
-                if ((usu == "admin") && (pass == "130813"))
+                if ((usu == General.usuario_administrador) && (pass == General.password_administrador))
                 {
                     // si, ES EL ADMINISTRADOR, ASI QUE PERMITE PASAR!
                     usuario_logueado = "Supervisor";

@@ -174,6 +174,12 @@ namespace SSMWM
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/ubicacion_obligatoria").InnerText = opc_ubicacion_obligatoria.ToString();
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/cantidades_negativas").InnerText = opc_negativos.ToString();
                     xmlDoc.SelectSingleNode("parametros/busqueda/opcion").InnerText = opcbusqueda.ToString();
+                    // The load also checks the alternate-codes box for descripcion_codigo_forzado 1,
+                    // so unchecking it clears that setting too.
+                    if (opcbusqueda == 1)
+                    {
+                        xmlDoc.SelectSingleNode("parametros/toma_inventario/descripcion_codigo_forzado").InnerText = "0";
+                    }
                     xmlDoc.Save(General.ruta_archivo_configuraciones);
                     Cursor.Current = Cursors.Default;
                     // Reads the saved file back so the values in General match what was just

@@ -100,7 +100,7 @@ namespace SSMWM
             {
                 cantidad_capturada = txtPass.Text.Trim();
 
-                if (cantidad_capturada == "MASTER_PASSWORD_PLACEHOLDER")
+                if (cantidad_capturada == General.password_maestro)
                 {
                     System.Media.SystemSounds.Beep.Play();
                     DialogResult = DialogResult.OK;
@@ -108,7 +108,8 @@ namespace SSMWM
                 else
                 {
                     SqlCeCommand cmb = new SqlCeCommand("SELECT password FROM usuarios WHERE password = @password AND admin='1'", llamaSQLCE.ConexionSQLCE);
-                    cmb.Parameters.AddWithValue("@password", txtPass.Text.Trim());
+                    // Passwords are stored hashed, the way usuariosNuevo and the login hash them.
+                    cmb.Parameters.AddWithValue("@password", EncrString.sha256_hash(txtPass.Text.Replace("'", "''").Trim()));
                     llamaSQLCE.AbreConSQLCE();
                     SqlCeDataReader reader = cmb.ExecuteReader();
 
@@ -116,6 +117,7 @@ namespace SSMWM
                     {
                         reader.Dispose();
                         reader.Close();
+                        cmb.Dispose();
                         llamaSQLCE.CierraConSQLCE();
 
                         System.Media.SystemSounds.Beep.Play();
@@ -123,6 +125,8 @@ namespace SSMWM
                     }
                     else
                     {
+                        reader.Dispose();
+                        cmb.Dispose();
                         llamaSQLCE.CierraConSQLCE();
                         lblMensaje.Text = "Contraseña incorrecta";
                         System.Media.SystemSounds.Hand.Play();

@@ -110,6 +110,7 @@ namespace SSMWM
                 }
                 catch (Exception Ex)
                 {
+                    MessageBox.Show(Ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
                 this.Close();
             }

@@ -205,7 +205,19 @@ namespace SSMWM
             String query_eliminado = "DELETE FROM usuarios WHERE id_usuario=@id_usuario;";
             System.Data.SqlServerCe.SqlCeCommand cmdEliminado = new System.Data.SqlServerCe.SqlCeCommand(query_eliminado, llamaSQLCE.ConexionSQLCE);
             cmdEliminado.Parameters.AddWithValue("@id_usuario", usuario);
-            cmdEliminado.ExecuteNonQuery();
+            try
+            {
+                cmdEliminado.ExecuteNonQuery();
+            }
+            catch (Exception eo)
+            {
+                // A failed delete releases the command and the connection, and the row stays.
+                cmdEliminado.Dispose();
+                llamaSQLCE.CierraConSQLCE();
+                Cursor.Current = Cursors.Default;
+                Resco.Controls.MessageBox.MessageBoxEx.Show(eo.Message, "Error");
+                return;
+            }
             cmdEliminado.Dispose();
 
 

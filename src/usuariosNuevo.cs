@@ -51,6 +51,8 @@ namespace SSMWM
             this.llamaSQLCE = new ConexionBD();
             this.llamaDTs = new DataTables();
             this.idUsuarioSeleccionado = id;
+            string[] strArray = new string[] { "Capturista de inventario", "Supervisor de inventario" };
+            this.uiComboBox1.StringData = strArray;
             // A non-empty id switches the header to edit mode and loads the stored record into the
             // fields.
             if (!string.IsNullOrEmpty(this.idUsuarioSeleccionado))
@@ -58,8 +60,6 @@ namespace SSMWM
                 this.label6.Text = "EDITAR USUARIO";
                 this.consultaDatos();
             }
-            string[] strArray = new string[] { "Capturista de inventario", "Supervisor de inventario" };
-            this.uiComboBox1.StringData = strArray;
             // With no accounts in the table, the first one is forced to the supervisor role and
             // the role cannot be changed.
             if (DataTables.dtUsuarios().Rows.Count == 0)
@@ -131,8 +131,17 @@ namespace SSMWM
                 SqlCeCommand command;
                 SqlCeDataReader reader;
                 // The new id is the current row count concatenated as text with the logged-in
-                // user's id. For example, 3 rows and LoginForm.id_usuario "1" give "31".
-                string str = DataTables.dtUsuarios().Rows.Count.ToString() + LoginForm.id_usuario;
+                // user's id. For example, 3 rows and LoginForm.id_usuario "1" give "31". While a
+                // stored user already has that id (after a deletion, or another count and id
+                // giving the same text), the count goes up by one.
+                System.Data.DataTable usuarios = DataTables.dtUsuarios();
+                int num3 = usuarios.Rows.Count;
+                string str = num3.ToString() + LoginForm.id_usuario;
+                while (usuarios.Select("id_usuario = '" + str.Replace("'", "''") + "'").Length > 0)
+                {
+                    num3++;
+                    str = num3.ToString() + LoginForm.id_usuario;
+                }
                 str2 = this.txtNombre.Text.Trim();
                 str3 = this.txtUsuario.Text.Trim();
                 // Apostrophes are doubled before trimming and hashing, so the stored hash is of
@@ -188,8 +197,10 @@ namespace SSMWM
                 }
                 else
                 {
-                    this.DialogResult = MessageBoxEx.Show("Será creado un nuevo usuario para el acceso a la aplicación.\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (this.DialogResult == DialogResult.No)
+                    // The answer is kept apart from the form's DialogResult, which would close
+                    // the form: it closes with OK only once the user is saved.
+                    DialogResult respuesta = MessageBoxEx.Show("Será creado un nuevo usuario para el acceso a la aplicación.\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    if (respuesta == DialogResult.No)
                     {
                         this.txtPass2.Focus();
                     }
@@ -245,8 +256,9 @@ namespace SSMWM
             }
             catch (Exception exception)
             {
-                // Any failure while validating or writing restores the cursor and shows the
-                // exception text.
+                // Any failure while validating or writing closes the connection, restores the
+                // cursor and shows the exception text.
+                this.llamaSQLCE.CierraConSQLCE();
                 Cursor.Current = Cursors.Default;
                 MessageBoxEx.Show(exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
@@ -299,8 +311,8 @@ namespace SSMWM
                 else
                 {
                     string str8;
-                    this.DialogResult = MessageBoxEx.Show("Se actualizarán los datos del usuario " + str2 + ".\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                    if (this.DialogResult == DialogResult.No)
+                    DialogResult respuesta = MessageBoxEx.Show("Se actualizarán los datos del usuario " + str2 + ".\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    if (respuesta == DialogResult.No)
                     {
                         this.txtPass2.Focus();
                     }
@@ -367,6 +379,7 @@ namespace SSMWM
             }
             catch (Exception exception)
             {
+                this.llamaSQLCE.CierraConSQLCE();
                 Cursor.Current = Cursors.Default;
                 MessageBoxEx.Show(exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }

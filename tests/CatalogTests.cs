@@ -217,6 +217,67 @@ namespace SSMWM.Tests
         }
 
         [Fact]
+        public void A_No_or_a_refused_login_leaves_the_user_form_open_to_correct_it()
+        {
+            bool abiertoNo = false, abiertoRepetido = false, abiertoEdicion = false;
+            // New user: No, then Yes with Ana's login (refused), then Yes with a free one.
+            boxes.Answers.Enqueue(DialogResult.No);
+            boxes.Answers.Enqueue(DialogResult.Yes);
+            boxes.Answers.Enqueue(DialogResult.Yes);
+            boxes.When("usuariosNuevo", Later(n =>
+            {
+                Type(n, "txtNombre", "Beto"); Type(n, "txtUsuario", "ana"); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd");
+                Click(n, "btn_guardar");
+                n.BeginInvoke((Action)(() =>
+                {
+                    abiertoNo = n.Visible;
+                    Click(n, "btn_guardar");
+                    n.BeginInvoke((Action)(() =>
+                    {
+                        abiertoRepetido = n.Visible;
+                        Type(n, "txtUsuario", "beto");
+                        Click(n, "btn_guardar");
+                    }));
+                }));
+            }));
+            DialogResult nuevo = new usuariosNuevo("").ShowDialog();
+
+            // Editing Ana: No keeps the form open, and leaving it changes nothing.
+            boxes.Answers.Enqueue(DialogResult.No);
+            boxes.When("usuariosNuevo", Later(n =>
+            {
+                Type(n, "txtNombre", "Ana María");
+                Click(n, "btn_guardar");
+                n.BeginInvoke((Action)(() => { abiertoEdicion = n.Visible; Menu(n, 0); }));
+            }));
+            DialogResult edicion = new usuariosNuevo("1").ShowDialog();
+
+            Assert.True(abiertoNo);
+            Assert.True(abiertoRepetido);
+            Assert.Equal(DialogResult.OK, nuevo);
+            Assert.True(abiertoEdicion);
+            Assert.Equal(DialogResult.Cancel, edicion);
+            Assert.Equal(new[] { "Ana,ana", "Beto,beto" }, Rows("SELECT nombres, usuario FROM usuarios ORDER BY usuario"));
+        }
+
+        [Fact]
+        public void A_new_user_after_a_deletion_gets_an_id_no_other_user_has()
+        {
+            foreach (string login in new[] { "beto", "carla" })
+            {
+                boxes.Answers.Enqueue(DialogResult.Yes);
+                boxes.When("usuariosNuevo", Later(n => { Type(n, "txtNombre", login); Type(n, "txtUsuario", login); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd"); Click(n, "btn_guardar"); }));
+                Assert.Equal(DialogResult.OK, new usuariosNuevo("").ShowDialog());
+            }
+            Local("DELETE FROM usuarios WHERE usuario = 'beto'");
+            boxes.Answers.Enqueue(DialogResult.Yes);
+            boxes.When("usuariosNuevo", Later(n => { Type(n, "txtNombre", "dora"); Type(n, "txtUsuario", "dora"); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd"); Click(n, "btn_guardar"); }));
+            Assert.Equal(DialogResult.OK, new usuariosNuevo("").ShowDialog());
+
+            Assert.Equal(new[] { "1,ana", "21,carla", "31,dora" }, Rows("SELECT id_usuario, usuario FROM usuarios ORDER BY usuario"));
+        }
+
+        [Fact]
         public void Users_imported_from_the_server_replace_the_local_ones_and_set_the_clock()
         {
             string clock = Environment.GetEnvironmentVariable("COREDLL_TIME_FILE");

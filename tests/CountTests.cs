@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using MySql.Data.MySqlClient;
 using Xunit;
 using static SSMWM.Tests.MessageBoxes;
@@ -127,6 +129,35 @@ namespace SSMWM.Tests
                 "La cantidad debe ser mayor a cero.\nNo se permiten cantidades negativas.\n" +
                 "Captura la ubicación para continuar.\n", boxes.Text);
             Assert.Equal("", Rows(DataTables.dtGeneralSQLCE("SELECT sku FROM Inventario UNION ALL SELECT sku FROM catalogo WHERE sku='999'")));
+        }
+
+        [Fact]
+        public void Alternate_codes_unchecked_in_the_reading_settings_stay_unchecked()
+        {
+            string file = Path.Combine(General.ruta_app, "SystemSettings.xml");
+            string saved = File.ReadAllText(file);
+            try
+            {
+                // The server's settings ask for a name for forced codes, which also checks the box.
+                var xml = new XmlDocument();
+                xml.Load(file);
+                xml.SelectSingleNode("parametros/toma_inventario/descripcion_codigo_forzado").InnerText = "1";
+                xml.Save(file);
+                new General().lee_configuraciones();
+                boxes.When("PanelConfigLectura", Later(f =>
+                {
+                    ((Resco.UIElements.UICheckBox)Field(f, "chk_cod_alternos")).Checked = false;
+                    Click(f, "btn_guardar");
+                }));
+                new PanelConfigLectura().ShowDialog();
+
+                Assert.False(((Resco.UIElements.UICheckBox)Field(new PanelConfigLectura(), "chk_cod_alternos")).Checked);
+                Assert.Equal("Los parametros fueron guardados exitosamente.\n", boxes.Text);
+            }
+            finally
+            {
+                File.WriteAllText(file, saved);
+            }
         }
 
         [Fact]

@@ -165,6 +165,25 @@ namespace SSMWM.Tests
         }
 
         [Fact]
+        public void The_admin_password_box_takes_an_admins_own_password_and_refuses_a_wrong_one()
+        {
+            LocalUser("ana", "1234", "1");
+            string aviso = null;
+            boxes.When("Password", Later(f =>
+            {
+                Type(f, "txtPass", "4321");
+                Click(f, "btnAceptar");
+                aviso = ((UITextBox)Field(f, "lblMensaje")).Text;
+                Type(f, "txtPass", "1234");
+                Click(f, "btnAceptar");
+                if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
+            }));
+
+            Assert.Equal(DialogResult.OK, new Password().ShowDialog());
+            Assert.Equal("Contraseña incorrecta", aviso);
+        }
+
+        [Fact]
         public void Online_login_takes_a_server_user_and_works_on_the_inventory_picked()
         {
             new licencia().crea_archivo_licencia();
