@@ -121,6 +121,7 @@ namespace SSMWM
             // With one header line and rows 2–4 valid, a bad row 5 gives 1 + 3 + 1 = 5, which
             // matches its line in the file; without the header, a bad row 4 gives 3 + 1 = 4.
             int linea = 0;
+            StreamReader leerArchivo = null;
 
             try
             {
@@ -158,7 +159,7 @@ namespace SSMWM
 
                         //Se prepara la lectura del archivo.
                         FileStream fichero_catalogo = File.OpenRead(nombre_catalogo);
-                        StreamReader leerArchivo = new StreamReader(fichero_catalogo, System.Text.Encoding.Default, true);
+                        leerArchivo = new StreamReader(fichero_catalogo, System.Text.Encoding.Default, true);
 
                         //Se abre la conexion a la base de datos.
                         llamaSQLCE.AbreConSQLCE();
@@ -166,13 +167,17 @@ namespace SSMWM
                         //Elimina registros del catálogo si fue seleccionada esta opcion
                         string query = "";
                         SqlCeCommand cmd;
-                        // The delete runs before any row is read, and each later insert commits on
-                        // its own. A stop at a malformed line or an exception leaves the rows
-                        // inserted up to that point.
+                        SqlCeTransaction transaccion = null;
+                        // The delete runs before any row is read. With it, the delete and the inserts
+                        // share one transaction that commits at the end, so a stop at a malformed line
+                        // or an exception keeps the old catalogue. Without it, each insert commits on
+                        // its own and a stop leaves the rows inserted up to that point.
                         if (this.chkEliminar.Checked)
                         {
+                            transaccion = llamaSQLCE.ConexionSQLCE.BeginTransaction();
                             query = "DELETE FROM catalogo;";
                             cmd = new SqlCeCommand(query, llamaSQLCE.ConexionSQLCE);
+                            cmd.Transaction = transaccion;
                            cmd.ExecuteNonQuery();
                            cmd.Dispose();
                         }
@@ -257,6 +262,7 @@ namespace SSMWM
                                         query = "INSERT INTO catalogo (sku, barras_2, barras_3, descripcion, precio, cantidad_teorica, codigo4) " +
                                                 "VALUES (@sku, @barras_2, @barras_3, @descripcion, @precio, @cantidad_teorica, '');";
                                         cmd = new SqlCeCommand(query, llamaSQLCE.ConexionSQLCE);
+                                        cmd.Transaction = transaccion;
                                         cmd.Parameters.AddWithValue("@sku", sku);
                                         cmd.Parameters.AddWithValue("@barras_2", barras_2);
                                         cmd.Parameters.AddWithValue("@barras_3", barras_3);
@@ -290,6 +296,7 @@ namespace SSMWM
                         //Se cierran los accesos a los archivos.
                         leerArchivo.Dispose();
                         leerArchivo.Close();
+                        if (transaccion != null) transaccion.Commit();
                         llamaSQLCE.CierraConSQLCE();
 
                         Cursor.Current = Cursors.Default;
@@ -313,8 +320,9 @@ namespace SSMWM
                 // linea is raised here as well, so the message points at the line being processed
                 // when it failed.
                 linea++;
-                //Se cierra la conexion a la base de datos.
+                //Se cierra la conexion a la base de datos y el archivo.
                 llamaSQLCE.CierraConSQLCE();
+                if (leerArchivo != null) leerArchivo.Close();
                 Cursor.Current = Cursors.Default;
                 MessageBoxEx.Show("Error en la línea " + linea + " del archivo: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }

@@ -82,9 +82,9 @@ namespace SSMWM
         /// </summary>
         private void guardaDatosServidor()
         {
-            string ssHost = txtHost.Text.Replace("'", "''").Trim();
-            string ssBaseDatos = txt_base_datos.Text.Replace("'", "''").Trim();
-            string ssUsuario = txt_usuario.Text.Replace("'", "''").Trim();
+            string ssHost = txtHost.Text.Trim();
+            string ssBaseDatos = txt_base_datos.Text.Trim();
+            string ssUsuario = txt_usuario.Text.Trim();
 
             try
             {
@@ -180,8 +180,8 @@ namespace SSMWM
             // Imports the inventory typed in txtIdInventario from MySQL into SQL CE, then sets the
             // device clock from the server. The order is: check that the inventory exists, empty
             // the local tables, copy the inventory row, clear usuarios, copy the products, then
-            // set the clock. No transaction wraps these steps, so a failure after the local
-            // deletes leaves the local tables empty or partly filled.
+            // set the clock. One transaction wraps the local steps and commits at the end, so a
+            // failure after the local deletes leaves the local tables as they were.
             int nVia = 0;
             try
             {
@@ -253,11 +253,13 @@ namespace SSMWM
                 //---------------------------------------------
                 nVia = 0;
                 llamaSQLCE.AbreConSQLCE();
+                SqlCeTransaction transaccion = llamaSQLCE.ConexionSQLCE.BeginTransaction();
 
                 // The local tables are emptied only after the server has confirmed the inventory,
                 // so a mistyped ID leaves the current local data untouched.
                 ssSQLQueryMySQL = "DELETE FROM inventarios";
                 SqlCeCommand cmd = new SqlCeCommand(ssSQLQueryMySQL, llamaSQLCE.ConexionSQLCE);
+                cmd.Transaction = transaccion;
                 cmd.ExecuteNonQuery();
                 cmd.Dispose();
                 nVia = 1;
@@ -267,6 +269,7 @@ namespace SSMWM
 
                 ssSQLQueryMySQL = "DELETE FROM catalogo";
                 SqlCeCommand cmdCatalogo = new SqlCeCommand(ssSQLQueryMySQL, llamaSQLCE.ConexionSQLCE);
+                cmdCatalogo.Transaction = transaccion;
                 cmdCatalogo.ExecuteNonQuery();
                 cmdCatalogo.Dispose();
                 nVia = 2;
@@ -348,6 +351,7 @@ namespace SSMWM
 
 
                     SqlCeCommand cmdSQLCEInsertInventarios = new SqlCeCommand(ssSQLQueryMySQL, llamaSQLCE.ConexionSQLCE);
+                    cmdSQLCEInsertInventarios.Transaction = transaccion;
                     cmdSQLCEInsertInventarios.ExecuteNonQuery();
                     cmdSQLCEInsertInventarios.Dispose();
 
@@ -364,6 +368,7 @@ namespace SSMWM
                 // Borramos la información de la tabla de usuarios
                 //---------------------------------------------
                 SqlCeCommand cmdSQLCEDeleteUsuarios = new SqlCeCommand("DELETE FROM usuarios", llamaSQLCE.ConexionSQLCE);
+                cmdSQLCEDeleteUsuarios.Transaction = transaccion;
                 cmdSQLCEDeleteUsuarios.ExecuteNonQuery();
                 cmdSQLCEDeleteUsuarios.Dispose();
                 nVia = 5;
@@ -429,6 +434,7 @@ namespace SSMWM
 
 
                     SqlCeCommand cmdSQLCESyncProductos = new SqlCeCommand(ssSQLQueryMySQL, llamaSQLCE.ConexionSQLCE);
+                    cmdSQLCESyncProductos.Transaction = transaccion;
                     cmdSQLCESyncProductos.ExecuteNonQuery();
                     cmdSQLCESyncProductos.Dispose();
 
@@ -487,6 +493,7 @@ namespace SSMWM
                 //---------------------------------------------
 
                 llamaMySQL.CierraConMySQL();
+                transaccion.Commit();
                 llamaSQLCE.CierraConSQLCE();
 
                 // The clock has already been set from the server at this point, so the session

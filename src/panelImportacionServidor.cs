@@ -210,14 +210,20 @@ namespace SSMWM
 
                 llamaSQLCE.AbreConSQLCE();
 
+                // The deletes and the copies below share one transaction, committed once the
+                // import is done, so a failure midway keeps the device data as it was.
+                SqlCeTransaction transaccion = llamaSQLCE.ConexionSQLCE.BeginTransaction();
+
                 //esto es para borrar inventario actual
                 consulta = "DELETE FROM inventarios";
                 SqlCeCommand split1 = new SqlCeCommand(consulta, llamaSQLCE.ConexionSQLCE);
+                split1.Transaction = transaccion;
                 split1.ExecuteNonQuery();
                 split1.Dispose();
 
                 consulta = "DELETE FROM catalogo";
                 SqlCeCommand split = new SqlCeCommand(consulta, llamaSQLCE.ConexionSQLCE);
+                split.Transaction = transaccion;
                 split.ExecuteNonQuery();
                 split.Dispose();
 
@@ -271,6 +277,7 @@ namespace SSMWM
                                         + gerente + "','" + subgerente + "','" + inicio_conteo + "','" + fin_conteo + "','" + fecha_creacion + "','" + nombre_usuario + "')";
 
                     SqlCeCommand calc = new SqlCeCommand(consulta2, llamaSQLCE.ConexionSQLCE);
+                    calc.Transaction = transaccion;
                     calc.Parameters.AddWithValue("@id_inventario", id_inventario);
                     calc.ExecuteNonQuery();
                     calc.Dispose();
@@ -311,6 +318,7 @@ namespace SSMWM
                                 + "@id_inventario, '" + id_producto + "', '" + codigo_4 + "');";
 
                     SqlCeCommand calc2 = new SqlCeCommand(consulta2, llamaSQLCE.ConexionSQLCE);
+                    calc2.Transaction = transaccion;
                     calc2.Parameters.AddWithValue("@id_inventario", id_inventario);
                     calc2.ExecuteNonQuery();
                     calc2.Dispose();
@@ -359,6 +367,7 @@ namespace SSMWM
 
 
                 llamaMySQL.CierraConMySQL();
+                transaccion.Commit();
                 llamaSQLCE.CierraConSQLCE();
 
                 // Read after the clock was set, so this is the server's date when that step

@@ -187,10 +187,12 @@ namespace SSMWM
 
                 llamaSQLCE.AbreConSQLCE();
 
-                // Every local user is removed and then replaced by the server rows. Rows deleted
-                // here are not restored if a later insert fails.
+                // Every local user is removed and then replaced by the server rows, in one
+                // transaction: if a later insert fails, the deleted rows come back.
+                SqlCeTransaction transaccion = llamaSQLCE.ConexionSQLCE.BeginTransaction();
                 string query = "DELETE FROM usuarios;";
                 SqlCeCommand comando = new SqlCeCommand(query, llamaSQLCE.ConexionSQLCE);
+                comando.Transaction = transaccion;
                 comando.ExecuteNonQuery();
                 comando.Dispose();
 
@@ -215,6 +217,7 @@ namespace SSMWM
                     query = "INSERT INTO usuarios (nombres, password, permisos, permisos_desc, admin, id_usuario, usuario) VALUES (@nombres, " +
                         "@password, @permisos, @permisos_desc, @admin, @id_usuario, @usuario);";
                     comando = new SqlCeCommand(query, llamaSQLCE.ConexionSQLCE);
+                    comando.Transaction = transaccion;
                     comando.Parameters.AddWithValue("@nombres", nombres);
                     comando.Parameters.AddWithValue("@password", password);
                     comando.Parameters.AddWithValue("@permisos", rol);
@@ -226,6 +229,7 @@ namespace SSMWM
                     comando.Dispose();
                 }
 
+                transaccion.Commit();
                 llamaSQLCE.CierraConSQLCE();
 
                 paso = 3;

@@ -41,6 +41,7 @@ namespace System.Data.SqlServerCe
         public override void Close() => Inner.Close();
         public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => Inner.BeginTransaction(isolationLevel);
+        public new SqlCeTransaction BeginTransaction() => new SqlCeTransaction(SqlCeException.Run(Inner.BeginTransaction));
         protected override DbCommand CreateDbCommand() => new SqlCeCommand(null, this);
 
         protected override void Dispose(bool disposing)
@@ -54,6 +55,7 @@ namespace System.Data.SqlServerCe
     {
         private readonly SqliteCommand inner = new SqliteCommand();
         private SqlCeConnection connection;
+        private SqlCeTransaction transaction;
         private string commandText;
 
         public SqlCeCommand(string commandText, SqlCeConnection connection)
@@ -76,6 +78,12 @@ namespace System.Data.SqlServerCe
         }
 
         public new SqlCeParameterCollection Parameters { get; }
+
+        public new SqlCeTransaction Transaction
+        {
+            get { return transaction; }
+            set { transaction = value; inner.Transaction = value?.Inner; }
+        }
 
         public override int ExecuteNonQuery() => SqlCeException.Run(inner.ExecuteNonQuery);
         public override object ExecuteScalar() => SqlCeException.Run(inner.ExecuteScalar);
@@ -123,6 +131,19 @@ namespace System.Data.SqlServerCe
                 sql = sql.Remove(top.Index, top.Length).TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[1].Value + top.Groups[2].Value;
             return sql;
         }
+    }
+
+    // Work begun here stays out of the file until Commit; closing the connection first rolls it back.
+    public sealed class SqlCeTransaction
+    {
+        internal readonly SqliteTransaction Inner;
+
+        internal SqlCeTransaction(SqliteTransaction inner)
+        {
+            Inner = inner;
+        }
+
+        public void Commit() => SqlCeException.Run(() => { Inner.Commit(); return 0; });
     }
 
     public sealed class SqlCeParameterCollection

@@ -314,6 +314,7 @@ namespace SSMWM.Tests
         [Fact]
         public void A_malformed_line_is_reported_with_its_line_number_with_or_without_a_header()
         {
+            Local("INSERT INTO catalogo (sku, descripcion) VALUES ('VIEJO', 'Producto anterior')");
             ImportCsv(CsvFile("Codigo1,Codigo2,Codigo3,Descripcion,PrecioVenta\nA100,,,Martillo,1\nC300,Pinzas,5\n"));
             new PanelImportacionCsv().ShowDialog();
             ImportCsv(CsvFile("A100,,,Martillo,1\nC300,,,Pinzas,5\nD400,Serrucho\n"));
@@ -323,7 +324,7 @@ namespace SSMWM.Tests
             Assert.Contains("La línea 3 tiene 3 columnas", boxes.Text);
             Assert.Contains("La línea 3 tiene 2 columnas", boxes.Text);
             Assert.DoesNotContain("importado exitosamente", boxes.Text);
-            Assert.Equal(new[] { "A100", "C300" }, Rows("SELECT sku FROM catalogo ORDER BY sku"));
+            Assert.Equal(new[] { "VIEJO" }, Rows("SELECT sku FROM catalogo ORDER BY sku")); // the catalogue it was to replace stays whole
         }
 
         // ---- Inventory and catalogue from the server (MenuOpcionesImportacion → PanelImportacionServidor) ----
