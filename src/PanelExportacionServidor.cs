@@ -275,12 +275,15 @@ namespace SSMWM
                             cmd.Parameters.AddWithValue("@inventario", id_inventario);
                             cmd.ExecuteNonQuery();
 
-                            // The new product's ID is read back by codigo_1 and inventory only. If
-                            // no row comes back, id_producto stays "0" and is still used for the
-                            // total and detail rows.
-                            query = @"SELECT id_producto FROM productos WHERE codigo_1=@codigo_1 AND inventario=@inventario AND eliminado='0';";
+                            // The new product's ID is read back by the same four codes and inventory
+                            // as the lookup above. If no row comes back, id_producto stays "0" and is
+                            // still used for the total and detail rows.
+                            query = @"SELECT id_producto FROM productos WHERE codigo_1=@codigo_1 AND codigo_2=@codigo_2 AND codigo_3=@codigo_3 AND codigo_4=@codigo_4 AND inventario=@inventario AND eliminado='0';";
                             cmd = new MySqlCommand(query, llamaMySQL.ConexionMySQL);
                             cmd.Parameters.AddWithValue("@codigo_1", sku);
+                            cmd.Parameters.AddWithValue("@codigo_2", barras_2);
+                            cmd.Parameters.AddWithValue("@codigo_3", barras_3);
+                            cmd.Parameters.AddWithValue("@codigo_4", barras_4);
                             cmd.Parameters.AddWithValue("@inventario", id_inventario);
                             reader = cmd.ExecuteReader();
 
@@ -409,18 +412,21 @@ namespace SSMWM
 
                         llamaSQLCE.AbreConSQLCE();
 
-                        query = @"DELETE FROM Inventario;";
+                        // Only the record just sent leaves the device, so a failure on a later one
+                        // keeps that record and the ones after it.
+                        query = @"DELETE FROM Inventario WHERE id_inventario=@id_inventario;";
 
                         var cmdInv = new SqlCeCommand(query, llamaSQLCE.ConexionSQLCE);
+                        cmdInv.Parameters.AddWithValue("@id_inventario", id_registro);
                         cmdInv.ExecuteNonQuery();
 
                         llamaSQLCE.CierraConSQLCE();
 
                         ProgressBar1.Value = (i + 1);
                     }
-
-                    llamaMySQL.CierraConMySQL();
                 }
+
+                llamaMySQL.CierraConMySQL();
 
                 Cursor.Current = Cursors.Default;
 

@@ -102,10 +102,9 @@ namespace SSMWM
         /// <summary>
         /// Copies the summed counted quantity of each sku in Inventario into
         /// catalogo.cantidad_real. Only skus present in Inventario are updated; other catalogo rows
-        /// keep the value already stored. A sku that falls into several groups (different barcodes,
-        /// description or price) is written once per group, and the last write stands. There is no
-        /// transaction: a failure midway keeps the updates already made, and the error is
-        /// swallowed.
+        /// keep the value already stored. A sku counted under several barcodes, descriptions or
+        /// prices gets the sum of all its counts. There is no transaction: a failure midway keeps
+        /// the updates already made, and the error is shown.
         /// </summary>
         private void generaDiferencias()
         {
@@ -114,7 +113,7 @@ namespace SSMWM
                 Cursor.Current = Cursors.WaitCursor;
                 string sku = "";
                 decimal cantidad = 0;
-                string query = @"SELECT SUM(cantidad) AS cantidad, sku AS codigo_1, barras_2 AS codigo_2, barras_3 AS codigo_3, descripcion, precio, SUM(cantidad * precio) AS importe FROM Inventario GROUP BY sku, barras_2, barras_3, descripcion, precio;";
+                string query = @"SELECT SUM(cantidad) AS cantidad, sku AS codigo_1 FROM Inventario GROUP BY sku;";
                 DataTable dt = DataTables.dtGeneralSQLCE(query);
                 this.llamaSQLCE.AbreConSQLCE();
                 foreach (DataRow rData in dt.Rows)
@@ -131,10 +130,11 @@ namespace SSMWM
                 Cursor.Current = Cursors.Default;
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.llamaSQLCE.CierraConSQLCE();
                 Cursor.Current = Cursors.Default;
+                MessageBoxEx.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
         }
 
@@ -311,6 +311,7 @@ namespace SSMWM
 
         private void ExportarTXT(string RutaArchivo, string tipo_archivo)
         {
+            StreamWriter streamWriter = null;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -325,7 +326,7 @@ namespace SSMWM
                     str1 = "\t\t";
                 }
                 Stream str2 = File.Create(RutaArchivo);
-                StreamWriter streamWriter = new StreamWriter(str2, System.Text.Encoding.UTF8);
+                streamWriter = new StreamWriter(str2, System.Text.Encoding.UTF8);
                 // The default header is the 17-column detail report (index 2); the other reports
                 // replace it below.
                 string str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "Lote" + str1 + "FechaCaducidad" + str1 + "NSerie" + str1 + "PrecioVenta" + str1 + "Importe" + str1 + "Ubicacion" + str1 + "SubUbicacion" + str1 + "NombreAlmacen" + str1 + "NombreUsuario" + str1 + "FechaCaptura" + str1 + "HoraCaptura" + str1 + "Forzado";
@@ -375,6 +376,7 @@ namespace SSMWM
             }
             catch (Exception ex)
             {
+                if (streamWriter != null) streamWriter.Close();
                 Cursor.Current = Cursors.Default;
                 MessageBoxEx.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }

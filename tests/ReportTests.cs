@@ -83,6 +83,19 @@ namespace SSMWM.Tests
         }
 
         [Fact]
+        public void The_differences_report_sums_a_sku_counted_under_two_barcodes()
+        {
+            Local("UPDATE Inventario SET barras_2='A1-X' WHERE sku='A1' AND ubicacion='L2'");
+            List<string> grid = null;
+            Run(new panelExportacion(), f =>
+            {
+                ((ComboBox)Field(f, "combo_tipo_reporte")).SelectedIndex = 3;
+                grid = Grid(f);
+            });
+            Assert.Equal("A1|||Tornillo|5|8|10|-2|40|50|-10", grid[0]);
+        }
+
+        [Fact]
         public void Export_writes_the_report_on_screen_to_a_CSV_file()
         {
             string archivo = null;
@@ -216,6 +229,28 @@ namespace SSMWM.Tests
             Exporta("127.0.0.1", id);
             Assert.Equal("A1 0;B2 1", Servidor("SELECT GROUP_CONCAT(codigo_1, ' ', forzado ORDER BY codigo_1 SEPARATOR ';') FROM productos WHERE inventario=" + id));
             Assert.Equal("A1 L1 5.00 " + a1, Servidor("SELECT CONCAT(codigo_1, ' ', ubicacion_1, ' ', cantidad, ' ', id_producto) FROM inventario WHERE inventario=" + id + " AND ubicacion_1='L1' AND codigo_1='A1'"));
+        }
+
+        [Fact]
+        public void A_product_new_to_the_server_that_shares_only_its_first_code_gets_the_counts()
+        {
+            string id = Servidor("INSERT INTO inventarios (nombre_inventario) VALUES ('Quincenal'); SELECT LAST_INSERT_ID();");
+            Servidor("INSERT INTO productos (inventario, codigo_1, codigo_2, descripcion, precio) VALUES (" + id + ", 'A1', 'A1-X', 'Tornillo', 5)");
+            Exporta("127.0.0.1", id);
+            Assert.Equal("3", Servidor("SELECT COUNT(*) FROM inventario i JOIN productos p ON p.id_producto=i.id_producto AND p.codigo_2=i.codigo_2 WHERE i.inventario=" + id));
+            Assert.Equal("4", Servidor("SELECT COUNT(*) FROM inventario_detalle d JOIN productos p ON p.id_producto=d.id_producto AND p.codigo_2=d.codigo_2 WHERE d.inventario=" + id));
+        }
+
+        [Fact]
+        public void A_count_the_server_refuses_stays_on_the_device_with_the_counts_after_it()
+        {
+            string id = Servidor("INSERT INTO inventarios (nombre_inventario) VALUES ('Diario'); SELECT LAST_INSERT_ID();");
+            Local("UPDATE Inventario SET lote=@p0 WHERE sku='B2' AND cantidad=6", new string('7', 60)); // longer than the server's lote
+            Exporta("127.0.0.1", id);
+            Assert.Equal(new[] { "B2 6", "B2 1" }, DataTables.dtGeneralSQLCE("SELECT sku, cantidad FROM Inventario ORDER BY id_inventario").Rows
+                .Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1]));
+            Assert.Equal("2", Servidor("SELECT COUNT(*) FROM inventario_detalle WHERE inventario=" + id));
+            Assert.Contains("Data too long for column 'lote'", boxes.Text);
         }
 
         [Fact]
