@@ -20,7 +20,7 @@ namespace SSMWM
             {
                 ruta_inventarios = Path.GetFullPath(Path.Combine(ruta_app, @"..\..\SimpleStockMobile\Reportes exportados\"));
                 // The import folder stays two levels above the application folder.
-                ruta_archivos_importacion = Path.GetFullPath(Path.Combine(ruta_app, @"..\..\SimpleStockMobile\Catalogos\"));
+                ruta_archivos_importacion = Path.GetFullPath(Path.Combine(ruta_app, @"..\..\Simple Stock Mobile\Catalogos\"));
 
                 ///Se agrega para cambiar el nombre antiguo del directorio de exportacion SimpleStockMobile a Simple Stock Mobile
                 ///------------------------------------------------------------------------------------

@@ -46,6 +46,7 @@ namespace SSMWM
                 // export.
                 PanelExportacionServidor panelExportacionServidor = new PanelExportacionServidor();
                 bool dialogResult = panelExportacionServidor.ShowDialog() == DialogResult.OK;
+                panelExportacionServidor.Dispose();
                 if (dialogResult)
                 {
                     base.DialogResult = DialogResult.OK;

@@ -39,6 +39,7 @@ namespace SSMWM
                     DialogResult = DialogResult.OK;
                 else
                     DialogResult = DialogResult.Cancel;
+                formularioCSV.Dispose();
             }
             else
             {
@@ -47,6 +48,7 @@ namespace SSMWM
                     DialogResult = DialogResult.OK;
                 else
                     DialogResult = DialogResult.Cancel;
+                formularioServidor.Dispose();
             }
         }
 

@@ -49,6 +49,7 @@ namespace SSMWM
         {
             PanelImportacion catalogo = new PanelImportacion();
             DialogResult resultado = catalogo.ShowDialog();
+            catalogo.Dispose();
         }
 
         private void btnLicencia_Click(object sender, UIMouseEventArgs e)
