@@ -140,7 +140,7 @@ namespace SSMWM
 
                 Cursor.Current = Cursors.WaitCursor;
                 // An empty or non-numeric speed throws here, before any file is touched. The catch
-                // below then ends the save with no message.
+                // below then ends the save with its message.
                 velocidad_tickets = Convert.ToInt32(comboVelocidadTickets.Text);
                 puerto_com_tickets = comboPuertosTickets.Text;
                 int imprimir_copia = 0;
@@ -193,6 +193,12 @@ namespace SSMWM
             catch (Exception x)
             {
                 Cursor.Current = Cursors.Default;
+                // The saves that loading fires run before the speed box is filled and fail, so
+                // only a save made once the panel shows is reported.
+                if (Visible)
+                {
+                    MessageBoxEx.Show(x.Message, "Error guardaDatosTickets", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                }
             }
         }
 
@@ -333,9 +339,10 @@ namespace SSMWM
             }
             else if (comboImpresorasTickets.SelectedIndex == 1)
             {
-                // For Intermec the model is fixed here rather than taken from the combo text. That
-                // fixed value is what triggers the ITC_CONFIG.xml update when saving.
-                modelo_impresora_tickets = "PB2BlueTooth_40COL";
+                // For Intermec the model is not taken from the combo text: an Intermec model already
+                // configured (PR2, IrDA) is kept, else it is fixed to the PB2. PB2 and PR2 are what
+                // trigger the ITC_CONFIG.xml update when saving.
+                modelo_impresora_tickets = General.marca_impresora_tickets == "Intermec" ? General.modelo_impresora_tickets : "PB2BlueTooth_40COL";
                 marca_impresora_tickets = "Intermec";
                 ancho_papel_tickets = 2;
                 comboVelocidadTickets.Enabled = false;

@@ -23,18 +23,20 @@ namespace SSMWM
         public bool imprime_intermec(string cabecera_ticket, string datos_ticket, string pie_ticket, string modelo_impresora)
         {
 
-            // The model name selects the printer entry that LinePrinter reads from ITC_CONFIG.xml.
-            lPrinter = new LinePrinter("ITC_CONFIG.xml", modelo_impresora);
-
             // Hex 1b is 27, the ESC character, which prefixes the command sent after Open.
             int num = int.Parse("1b", System.Globalization.NumberStyles.HexNumber);
             char cancel_ =  Convert.ToChar(num);  
 
           
+            // Cleared first, so that a failure while it is made does not close the previous printer.
+            lPrinter = null;
             try
             {
 
-
+                // The model name selects the printer entry that LinePrinter reads from ITC_CONFIG.xml.
+                lPrinter = new LinePrinter("ITC_CONFIG.xml", modelo_impresora);
+                // The printer's warnings (paper out, lid open…) ask the user through WarningHandler.
+                lPrinter.WarningMessageEventEx += new LinePrinter.WarningMessageEventHandler(WarningHandler);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 lPrinter.Open();
 
@@ -74,10 +76,13 @@ namespace SSMWM
             catch (Exception ex)
             {
 
-                lPrinter.WarningMessageEventEx -= new LinePrinter.WarningMessageEventHandler(WarningHandler);
                 // The printer is closed and the cursor restored before the message box, so the
                 // wait cursor does not stay on after a failure.
-                lPrinter.Close();
+                if (lPrinter != null)
+                {
+                    lPrinter.WarningMessageEventEx -= new LinePrinter.WarningMessageEventHandler(WarningHandler);
+                    lPrinter.Close();
+                }
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 System.Windows.Forms.MessageBox.Show(ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 return false;

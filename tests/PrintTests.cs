@@ -116,5 +116,40 @@ namespace SSMWM.Tests
             Assert.Equal(3, boxes.Text.Split('\n').Length - 1);
             Assert.False(File.Exists("/no/existe/impresora"));
         }
+
+        [Fact]
+        public void A_saved_Intermec_PR2_stays_chosen_when_the_panel_opens_and_prints_as_PR2()
+        {
+            Set("impresora_tickets/marca", "Intermec");
+            Set("impresora_tickets/modelo", "PR2Bt_37COL");
+            string received = null;
+            boxes.When("PanelImpresion", Later(f =>
+            {
+                ((Button)Field(f, "btnImprimir")).PerformClick();
+                received = Received(tickets);
+                ((ToolbarControl)Field(f, "menu")).SelectedIndex = 0;
+            }));
+
+            new PanelImpresion().ShowDialog();
+
+            Assert.Equal("PR2Bt_37COL", Saved("impresora_tickets/modelo"));
+            Assert.StartsWith("\x1b" + "EZ{LP}\r\nPRUEBA DE IMPRESION\r\n", received);
+            Assert.Equal("", boxes.Text);
+        }
+
+        [Fact]
+        public void A_ticket_printer_choice_that_cannot_be_saved_is_reported()
+        {
+            File.Delete(itc);
+            boxes.When("PanelImpresion", Later(f =>
+            {
+                Combo(f, "comboImpresorasTickets").SelectedIndex = 1;
+                ((ToolbarControl)Field(f, "menu")).SelectedIndex = 0;
+            }));
+
+            new PanelImpresion().ShowDialog();
+
+            Assert.Contains("ITC_CONFIG.xml", boxes.Text);
+        }
     }
 }
