@@ -113,15 +113,20 @@ namespace SSMWM {
                 return;
             }
 
-            // Digits only, so "000" parses to 0. A run of digits too long for decimal throws
-            // OverflowException. The value is stored before the zero check, so a rejected zero
-            // still leaves 0 here.
-            cantidad_capturada = Convert.ToDecimal(this.txtCantidad.Text.Trim());
-            if (cantidad_capturada == 0) {
+            // Digits only, so "000" parses to 0. A run of digits too long for decimal is refused.
+            // The value is stored only once accepted, so a refused entry keeps the previous one.
+            decimal cantidad;
+            if (!decimal.TryParse(this.txtCantidad.Text.Trim(), out cantidad)) {
+                this.lblMensaje.Text = "La cantidad es demasiado grande";
+                SystemSounds.Asterisk.Play();
+                return;
+            }
+            if (cantidad == 0) {
                 this.lblMensaje.Text = "La cantidad debe ser mayor a cero";
                 SystemSounds.Asterisk.Play();
                 return;
             }
+            cantidad_capturada = cantidad;
 
             // Setting DialogResult closes a form shown with ShowDialog.
             this.DialogResult = DialogResult.OK;

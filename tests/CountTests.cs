@@ -130,6 +130,23 @@ namespace SSMWM.Tests
         }
 
         [Fact]
+        public void The_number_pad_refuses_a_quantity_too_long_for_a_decimal()
+        {
+            string error = null, mensaje = null;
+            boxes.When("tecladoNumerico", f =>
+            {
+                for (int i = 0; i < 30; i++) Click(f, "btn9");
+                try { Click(f, "btnAceptar"); } catch (Exception x) { error = x.InnerException.GetType().Name; }
+                mensaje = ((Resco.UIElements.UITextBox)Field(f, "lblMensaje")).Text;
+                Click(f, "btnCancelar");
+            });
+            Capture(f => Click(f, "btnCantidad"), boxes);
+
+            Assert.Null(error);
+            Assert.Equal("La cantidad es demasiado grande", mensaje);
+        }
+
+        [Fact]
         public void A_code_of_several_products_is_counted_as_the_one_picked_in_InventarioDuplicados()
         {
             General.opcion_busqueda = 2;
