@@ -97,6 +97,8 @@ namespace SSMWM
                 CodigoForzadoNuevo.nombre_codigo_forzado = this.txtDato.Text.Replace("'", "''").Trim();
             }
             
+            // Hides the on-screen keyboard before closing, as cancel does.
+            teclado.Enabled = false;
             // Setting DialogResult closes the modal dialog and returns OK from ShowDialog.
             DialogResult = DialogResult.OK;
         }

@@ -14,7 +14,8 @@ namespace SSMWM
 
         /// <summary>
         /// These are static so other screens can read the current inventory. They keep the last
-        /// loaded values when a new Inicio is built and loading fails.
+        /// loaded values when a new Inicio is built and loading fails, except the counts of a
+        /// row whose counts fail, which are 0.
         /// </summary>
         public static string nombre_inventario, id_inventario;
         public static decimal inicio_conteo, fin_conteo;
@@ -118,7 +119,9 @@ namespace SSMWM
                         nombre_inventario = catalogoCE["nombre_inventario"].ToString();
                         id_inventario = catalogoCE["id_inventario"].ToString();
                         // A NULL count bound fails the conversion and is reported by the catch
-                        // below.
+                        // below. The counts are cleared first, so they are never the previous
+                        // inventory's beside this one's name and id.
+                        inicio_conteo = fin_conteo = 0;
                         inicio_conteo = Convert.ToDecimal(catalogoCE["inicio_conteo"]);
                         fin_conteo = Convert.ToDecimal(catalogoCE["fin_conteo"]);
 

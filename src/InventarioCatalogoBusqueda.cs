@@ -131,7 +131,7 @@ namespace SSMWM
             catch (Exception mensaje)
             {
                 llamaMySQL.CierraConMySQL();
-                llamaMySQL.CierraConMySQL();
+                llamaSQLCE.CierraConSQLCE();
                 // Clearing the rows and the count keeps results from an earlier search from
                 // staying on screen after a failure.
                 lstDatos.DataRows.Clear();

@@ -261,6 +261,7 @@ namespace SSMWM
 
                 dataReader.Dispose();
                 dataReader.Close();
+                comando.Dispose();
 
                 comboAlmacen.StringData = AlmacenesData.ToArray();
 
@@ -283,6 +284,7 @@ namespace SSMWM
 
                 dataReader.Dispose();
                 dataReader.Close();
+                comando.Dispose();
 
                 llamaSQLCE.CierraConSQLCE();
 
@@ -387,6 +389,7 @@ namespace SSMWM
 
                 InventarioCaptura liProd = new InventarioCaptura(0, usuario, almacen, "", ubicacionSeleccionada);
                 liProd.ShowDialog();
+                liProd.Dispose();
 
             }
             catch (Exception erroriniciaConteo)

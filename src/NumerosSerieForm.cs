@@ -100,7 +100,7 @@ namespace SSMWM
         /// </summary>
         private void inserta_nserie_tabla()
         {
-            string serie = txt_dato.Text.Replace("'", "''").Trim();
+            string serie = txt_dato.Text.Trim();
             
             if (String.IsNullOrEmpty(serie))
             {
@@ -297,9 +297,9 @@ namespace SSMWM
                         //obtengo el id
 
                         consecutivo = new MySqlCommand("SELECT MAX(id_producto) AS id_producto FROM productos WHERE inventario=?inventario AND eliminado='0'", llamaMySQL.ConexionMySQL);
-                        // The new id is taken as the highest non-deleted id_producto in this
-                        // inventory. If no row is read, id_producto_sel keeps the value passed to
-                        // the constructor.
+                        // The highest non-deleted id_producto in this inventory is read first, but
+                        // another handheld may have inserted since, so the id of the row inserted
+                        // above on this connection replaces it below.
                         consecutivo.Parameters.AddWithValue("?inventario", valorSQL(Inicio.id_inventario));
                         consecutivo_reader = consecutivo.ExecuteReader();
                         if (consecutivo_reader.Read())
@@ -308,6 +308,7 @@ namespace SSMWM
                         }
                         consecutivo_reader.Dispose();
                         consecutivo_reader.Close();
+                        id_producto_sel = guarda_nseries.LastInsertedId.ToString();
                     }
                     //Inserto en inventario
                     foreach (Row row in smartGrid.Rows)

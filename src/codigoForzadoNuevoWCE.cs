@@ -68,15 +68,14 @@ namespace SSMWM
 
         private void btnGuardar_Click(object sender, UIMouseEventArgs e)
         {
-            if (string.IsNullOrEmpty(txtDato.Text))
+            if (string.IsNullOrEmpty(txtDato.Text.Trim()))
             {
                 nombre_codigo_forzado = "Código forzado";
             }
             else
             {
-                // Single quotes are doubled so the name can sit inside a quoted SQL string. Trim
-                // runs after escaping, so text of only spaces passes the check above and ends as
-                // an empty name.
+                // Single quotes are doubled so the name can sit inside a quoted SQL string. Text of
+                // only spaces took the default name above.
                 nombre_codigo_forzado = txtDato.Text.Replace("'", "''").Trim();
             }
             this.DialogResult = DialogResult.OK;

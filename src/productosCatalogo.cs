@@ -105,6 +105,7 @@ namespace SSMWM
             }
             catch (Exception ex)
             {
+                llamaSQLCE.CierraConSQLCE();
                 Cursor.Current = Cursors.Default;
                 String mensaje = "Error " + ex.Message;
                 MessageBox.Show(mensaje, "Error ", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -172,7 +173,7 @@ namespace SSMWM
             catch (Exception ex)
             {
                 llamaMySQL.CierraConMySQL();
-                llamaMySQL.CierraConMySQL();
+                llamaSQLCE.CierraConSQLCE();
                 lstDatos.DataRows.Clear();
                 lblTotal.Text = "0 coincidencias";
                 Cursor.Current = Cursors.Default;
@@ -335,6 +336,7 @@ namespace SSMWM
             }
             catch (Exception ex)
             {
+                llamaSQLCE.CierraConSQLCE();
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
