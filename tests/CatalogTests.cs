@@ -263,16 +263,16 @@ namespace SSMWM.Tests
         [Fact]
         public void A_new_user_after_a_deletion_gets_an_id_no_other_user_has()
         {
-            foreach (string login in new[] { "beto", "carla" })
+            void NewUser(string login)
             {
                 boxes.Answers.Enqueue(DialogResult.Yes);
                 boxes.When("usuariosNuevo", Later(n => { Type(n, "txtNombre", login); Type(n, "txtUsuario", login); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd"); Click(n, "btn_guardar"); }));
                 Assert.Equal(DialogResult.OK, new usuariosNuevo("").ShowDialog());
             }
+            NewUser("beto");
+            NewUser("carla");
             Local("DELETE FROM usuarios WHERE usuario = 'beto'");
-            boxes.Answers.Enqueue(DialogResult.Yes);
-            boxes.When("usuariosNuevo", Later(n => { Type(n, "txtNombre", "dora"); Type(n, "txtUsuario", "dora"); Type(n, "txtPass1", "abcd"); Type(n, "txtPass2", "abcd"); Click(n, "btn_guardar"); }));
-            Assert.Equal(DialogResult.OK, new usuariosNuevo("").ShowDialog());
+            NewUser("dora");
 
             Assert.Equal(new[] { "1,ana", "21,carla", "31,dora" }, Rows("SELECT id_usuario, usuario FROM usuarios ORDER BY usuario"));
         }

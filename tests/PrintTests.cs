@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using Resco.Controls.CommonControls;
 using Xunit;
 using static SSMWM.Tests.MessageBoxes;
 
@@ -79,7 +78,7 @@ namespace SSMWM.Tests
                 }
                 ((Button)Field(f, "imageButton1")).PerformClick();
                 received.Add(Saved("impresora_etiquetas/modelo") + ": " + Received(etiquetas));
-                ((ToolbarControl)Field(f, "menu")).SelectedIndex = 0;
+                Menu(f, 0);
             }));
 
             new PanelImpresion().ShowDialog();
@@ -108,7 +107,7 @@ namespace SSMWM.Tests
                     Combo(f, "comboImpresorasTickets").SelectedIndex = lenguaje;
                     ((Button)Field(f, "btnImprimir")).PerformClick();
                 }
-                ((ToolbarControl)Field(f, "menu")).SelectedIndex = 0;
+                Menu(f, 0);
             }));
 
             new PanelImpresion().ShowDialog();
@@ -127,7 +126,7 @@ namespace SSMWM.Tests
             {
                 ((Button)Field(f, "btnImprimir")).PerformClick();
                 received = Received(tickets);
-                ((ToolbarControl)Field(f, "menu")).SelectedIndex = 0;
+                Menu(f, 0);
             }));
 
             new PanelImpresion().ShowDialog();
@@ -144,7 +143,7 @@ namespace SSMWM.Tests
             boxes.When("PanelImpresion", Later(f =>
             {
                 Combo(f, "comboImpresorasTickets").SelectedIndex = 1;
-                ((ToolbarControl)Field(f, "menu")).SelectedIndex = 0;
+                Menu(f, 0);
             }));
 
             new PanelImpresion().ShowDialog();
