@@ -373,8 +373,8 @@ namespace SSMWM
                     sonidosAlertas.suenaExito();
                     teclado.Enabled = false;
                     guarda_sesion();
-                    var v = new Inicio();
-                    v.ShowDialog();
+                    var inicio = new Inicio();
+                    inicio.ShowDialog();
                     return;
                 }
                 //si no es master, continua...
@@ -407,8 +407,8 @@ namespace SSMWM
                         Cursor.Current = Cursors.Default;
                         //recordar sesion
                         guarda_sesion();
-                        var obj = new Inicio();
-                        obj.ShowDialog();
+                        var inicio = new Inicio();
+                        inicio.ShowDialog();
                     }
                     else
                     {
@@ -453,8 +453,8 @@ namespace SSMWM
                         txtPass.Text = null;
                         SystemSounds.Beep.Play();
                         teclado.Enabled = false;
-                        var obj = new InventariosLista();
-                        if (obj.ShowDialog() == DialogResult.Cancel)
+                        var lista_inventarios = new InventariosLista();
+                        if (lista_inventarios.ShowDialog() == DialogResult.Cancel)
                         {
                             MessageBoxEx.Show(
                                 "Para continuar en modo online es necesario que seleccione el inventario a trabajar.",
@@ -465,8 +465,8 @@ namespace SSMWM
                         {
                             //recordar sesion
                             guarda_sesion();
-                            var v = new Inicio();
-                            v.ShowDialog();
+                            var inicio = new Inicio();
+                            inicio.ShowDialog();
                         }
                     }
                     else
@@ -571,8 +571,8 @@ namespace SSMWM
             {
                 teclado.Enabled = false;
                 menu.SelectedIndex = -1;
-                AcercaDe obj = new AcercaDe();
-                obj.ShowDialog();
+                AcercaDe acerca_de = new AcercaDe();
+                acerca_de.ShowDialog();
             }
         }
 
