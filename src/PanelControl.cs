@@ -72,8 +72,8 @@ namespace SSMWM
 
         private void uiButton2_Click(object sender, UIMouseEventArgs e)
         {
-            PanelFechaHora paneletfechahora = new PanelFechaHora();
-            DialogResult resultado = paneletfechahora.ShowDialog() ;
+            PanelFechaHora panelfechahora = new PanelFechaHora();
+            DialogResult resultado = panelfechahora.ShowDialog() ;
         }
 
         /// <summary>
