@@ -48,7 +48,7 @@ namespace SSMWM
         private void btnCatalogo_Click(object sender, UIMouseEventArgs e)
         {
             PanelImportacion catalogo = new PanelImportacion();
-            DialogResult resultado = catalogo.ShowDialog();
+            catalogo.ShowDialog();
             catalogo.Dispose();
         }
 
@@ -61,19 +61,19 @@ namespace SSMWM
         private void btnImpresion_Click(object sender, UIMouseEventArgs e)
         {
             PanelImpresion panelimpresora = new PanelImpresion();
-            DialogResult resultado = panelimpresora.ShowDialog();
+            panelimpresora.ShowDialog();
         }
 
         private void uiButton1_Click(object sender, UIMouseEventArgs e)
         {
             PanelConfigLectura panelconfiglectura = new PanelConfigLectura();
-            DialogResult resultado = panelconfiglectura.ShowDialog();
+            panelconfiglectura.ShowDialog();
         }
 
         private void uiButton2_Click(object sender, UIMouseEventArgs e)
         {
             PanelFechaHora panelfechahora = new PanelFechaHora();
-            DialogResult resultado = panelfechahora.ShowDialog() ;
+            panelfechahora.ShowDialog() ;
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace SSMWM
         private void uiButton2_Click_1(object sender, UIMouseEventArgs e)
         {
             PanelServidor panelservidor = new PanelServidor();
-            DialogResult resultado = panelservidor.ShowDialog();
+            panelservidor.ShowDialog();
         }
         
 
@@ -103,7 +103,7 @@ namespace SSMWM
         private void uiButton1_Click_1(object sender, UIMouseEventArgs e)
         {
             usuariosCatalogo panelUsuarios =new usuariosCatalogo();
-            DialogResult resultado = panelUsuarios.ShowDialog();
+            panelUsuarios.ShowDialog();
         }
     }
 }
