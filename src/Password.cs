@@ -107,17 +107,17 @@ namespace SSMWM
                 }
                 else
                 {
-                    SqlCeCommand cmb = new SqlCeCommand("SELECT password FROM usuarios WHERE password = @password AND admin='1'", llamaSQLCE.ConexionSQLCE);
+                    SqlCeCommand cmd = new SqlCeCommand("SELECT password FROM usuarios WHERE password = @password AND admin='1'", llamaSQLCE.ConexionSQLCE);
                     // Passwords are stored hashed, the way usuariosNuevo and the login hash them.
-                    cmb.Parameters.AddWithValue("@password", EncrString.sha256_hash(txtPass.Text.Replace("'", "''").Trim()));
+                    cmd.Parameters.AddWithValue("@password", EncrString.sha256_hash(txtPass.Text.Replace("'", "''").Trim()));
                     llamaSQLCE.AbreConSQLCE();
-                    SqlCeDataReader reader = cmb.ExecuteReader();
+                    SqlCeDataReader reader = cmd.ExecuteReader();
 
                     if (reader.Read() == true)
                     {
                         reader.Dispose();
                         reader.Close();
-                        cmb.Dispose();
+                        cmd.Dispose();
                         llamaSQLCE.CierraConSQLCE();
 
                         System.Media.SystemSounds.Beep.Play();
@@ -126,7 +126,7 @@ namespace SSMWM
                     else
                     {
                         reader.Dispose();
-                        cmb.Dispose();
+                        cmd.Dispose();
                         llamaSQLCE.CierraConSQLCE();
                         lblMensaje.Text = "Contraseña incorrecta";
                         System.Media.SystemSounds.Hand.Play();
