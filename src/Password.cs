@@ -11,7 +11,7 @@ namespace SSMWM
     public partial class Password : NonFullscreenForm
     {
         private ConexionBD llamaSQLCE;
-        public static string cantidad_capturada;
+        public static string password_capturado;
 
         public Password()
         {
@@ -98,9 +98,9 @@ namespace SSMWM
             }
             else
             {
-                cantidad_capturada = txtPass.Text.Trim();
+                password_capturado = txtPass.Text.Trim();
 
-                if (cantidad_capturada == General.password_maestro)
+                if (password_capturado == General.password_maestro)
                 {
                     System.Media.SystemSounds.Beep.Play();
                     DialogResult = DialogResult.OK;
