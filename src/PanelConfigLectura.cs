@@ -94,7 +94,7 @@ namespace SSMWM
                 int opc_ubicacion = 0;
                 int opc_ubicacion_obligatoria = 0;
                 int opc_sububicacion = 0;
-                int opc_diferir = 0;
+                int opc_validar_catalogo = 0;
                 int opc_codigosF = 0;
                 int opc_lote = 0;
                 int opc_serie = 0;
@@ -117,7 +117,7 @@ namespace SSMWM
                 if (chk_validar_catalogo.Checked == true)
                 {
                     // This flag is written to the validar_catalogo node.
-                    opc_diferir = 1;
+                    opc_validar_catalogo = 1;
                 }
                 //CODIGOS FORZADOS
                 if (chk_codigos_forzados.Checked == true)
@@ -166,7 +166,7 @@ namespace SSMWM
                     // because Save is never reached.
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/solicitar_ubicacion").InnerText = opc_ubicacion.ToString();
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/solicitar_sububicacion").InnerText = opc_sububicacion.ToString();
-                    xmlDoc.SelectSingleNode("parametros/toma_inventario/validar_catalogo").InnerText = opc_diferir.ToString();
+                    xmlDoc.SelectSingleNode("parametros/toma_inventario/validar_catalogo").InnerText = opc_validar_catalogo.ToString();
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/codigos_forzados").InnerText = opc_codigosF.ToString();
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/lote").InnerText = opc_lote.ToString();
                     xmlDoc.SelectSingleNode("parametros/toma_inventario/n_series").InnerText = opc_serie.ToString();
