@@ -165,8 +165,7 @@ namespace SSMWM
         private int n_usuarios()
         {
             DataTable objTable = DataTables.dtUsuarios();
-            int total = objTable.Rows.Count;
-            return total;
+            return objTable.Rows.Count;
         }
 
         private void menu_SelectionChanged(object sender, EventArgs e)
