@@ -388,17 +388,17 @@ namespace SSMWM
                 // The one code is tested against all three code columns. A row that matches
                 // several columns still comes back once.
                 sql = "SELECT id_producto,sku,descripcion,precio,proveedor,codigo_barras,barras_2 FROM catalogo WHERE sku=@sku OR codigo_barras=@codigo_barras OR barras_2=@barras_2";
-                System.Data.SqlServerCe.SqlCeCommand MySqlCommand = new System.Data.SqlServerCe.SqlCeCommand(sql, llamaSQLCE.ConexionSQLCE);
+                System.Data.SqlServerCe.SqlCeCommand consulta_SQLCE = new System.Data.SqlServerCe.SqlCeCommand(sql, llamaSQLCE.ConexionSQLCE);
                 // A null reading becomes an empty string, so all three parameters always get a
                 // string.
                 string codigo = codigo_seleccionado ?? string.Empty;
-                MySqlCommand.Parameters.AddWithValue("@sku", codigo);
-                MySqlCommand.Parameters.AddWithValue("@codigo_barras", codigo);
-                MySqlCommand.Parameters.AddWithValue("@barras_2", codigo);
+                consulta_SQLCE.Parameters.AddWithValue("@sku", codigo);
+                consulta_SQLCE.Parameters.AddWithValue("@codigo_barras", codigo);
+                consulta_SQLCE.Parameters.AddWithValue("@barras_2", codigo);
 
                 // The list runs the command itself. The query's column names must match the cells'
                 // ColumnName values, or those cells show nothing.
-                lstDatos.DbConnector.Command = MySqlCommand;
+                lstDatos.DbConnector.Command = consulta_SQLCE;
                 lstDatos.LoadData();
                 (lstDatos.Templates[1]["sku"] as TextCell).SelectedText = codigo_seleccionado;
                 (lstDatos.Templates[1]["descripcion"] as TextCell).SelectedText = codigo_seleccionado;
