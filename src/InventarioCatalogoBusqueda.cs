@@ -206,7 +206,7 @@ namespace SSMWM
             {
                 // CellData is the bound column of the clicked button. That is id_producto for
                 // print, but sku for edit and accept.
-                string id_producto = id_producto = e.CellData.ToString();
+                string id_producto = e.CellData.ToString();
                 string cod_1 = e.DataRow["sku"].ToString();
                 string cod_barras_2 = e.DataRow["barras_2"].ToString();
                 string desc1 = e.DataRow["descripcion"].ToString();
