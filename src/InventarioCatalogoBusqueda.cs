@@ -287,12 +287,12 @@ namespace SSMWM
                 }
                 else
                 {
-                    int val = 1;
-                    // val goes into the narrow-bar width field of the BARCODE line. Codes longer
-                    // than 15 characters get the narrower setting, and exactly 15 keeps 1.
+                    int ancho_barra = 1;
+                    // ancho_barra goes into the narrow-bar width field of the BARCODE line. Codes
+                    // longer than 15 characters get the narrower setting, and exactly 15 keeps 1.
                     if(codigo_1.Length > 15)
                     {
-                        val = 0;
+                        ancho_barra = 0;
                     }
                     // The price is formatted with the current culture, so 12.5 may print as "12.5"
                     // or "12,5".
@@ -302,7 +302,7 @@ namespace SSMWM
                     "TEXT 7 0 0 30 " + codigo_1 + "\r\n" +
                     "COUNT 1\r\n" +
                     "COUNT -10\r\n" +
-                    "BARCODE 128 " + val + " 0 50 0 60 " + codigo_1 + "\r\n" +
+                    "BARCODE 128 " + ancho_barra + " 0 50 0 60 " + codigo_1 + "\r\n" +
                     "COUNT -10\r\n" +
                     "TEXT 7 0 0 115 " + desc_1 + "\r\n" +
                     "TEXT 7 0 0 135 " + desc_2 + "\r\n" +
