@@ -81,14 +81,14 @@ namespace SSMWM
 
                 Cursor.Current = Cursors.Default;
             }
-            catch (Exception a)
+            catch (Exception ex)
             {
                 // The failure may come after the connection opened, so close it here too; clearing
                 // rows leaves no partial list behind.
                 llamaMySQL.CierraConMySQL();
                 lstDatos.DataRows.Clear();
                 Cursor.Current = Cursors.Default;
-                MessageBoxEx.Show(a.Message, "Error");
+                MessageBoxEx.Show(ex.Message, "Error");
                 // Cancel lets the Closing handler allow the form to close.
                 DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 return;
