@@ -615,14 +615,14 @@ namespace SSMWM
                     txt_dato.Focus();
                     return;
                 }
-                int rowCantidad1;
+                int seleccionado;
                 for (int i = smartGrid.Rows.Count - 1; i >= 0; i--)
                 {
                     // Walking from the last row down means RemoveAt never shifts a row that is
                     // still to be checked. Going upward would skip the row after each removed one.
                     // Every checked row is removed, not only the highlighted one.
-                    rowCantidad1 = Convert.ToInt32(smartGrid.Rows[i][0]);
-                    if (rowCantidad1 == 1)
+                    seleccionado = Convert.ToInt32(smartGrid.Rows[i][0]);
+                    if (seleccionado == 1)
                     {
                         this.smartGrid.Rows.RemoveAt(i);
                     }
