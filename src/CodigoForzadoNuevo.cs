@@ -207,7 +207,7 @@ namespace SSMWM
             this.btn_cancelar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btn_cancelar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
             this.btn_cancelar.ForeColor = System.Drawing.Color.Black;
-            this.btn_cancelar.Image = ((System.Drawing.Image)(ImageManager1.GetImage("Botones.icons8-back-16")));
+            this.btn_cancelar.Image = ImageManager1.GetImage("Botones.icons8-back-16");
             this.btn_cancelar.IsFocusable = false;
             this.btn_cancelar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 68, 154, 0, 0, 72, 24);
             this.btn_cancelar.Name = "btn_cancelar";
@@ -232,7 +232,7 @@ namespace SSMWM
             this.btn_guardar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btn_guardar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
             this.btn_guardar.ForeColor = System.Drawing.Color.Black;
-            this.btn_guardar.Image = ((System.Drawing.Image)(ImageManager1.GetImage("Botones.icons8-check-16")));
+            this.btn_guardar.Image = ImageManager1.GetImage("Botones.icons8-check-16");
             this.btn_guardar.IsFocusable = false;
             this.btn_guardar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 149, 154, 0, 0, 72, 24);
             this.btn_guardar.Name = "btn_guardar";

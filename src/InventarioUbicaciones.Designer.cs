@@ -75,10 +75,10 @@ namespace SSMWM
             this.btnAceptar.CellSource.ColumnName = resources.GetString("btnAceptar.CellSource");
             this.btnAceptar.DesignName = "btnAceptar";
             resources.ApplyResources(this.btnAceptar, "btnAceptar");
-            this.btnAceptar.ImageDefault = (System.Drawing.Image)ImageManager1.GetImage("Botones.icons8-check-16");
-            this.btnAceptar.ImageDefaultVGA = (System.Drawing.Image)ImageManager1.GetImage("Botones.icons8-check-16");
-            this.btnAceptar.ImagePressed = (System.Drawing.Image)ImageManager1.GetImage("Botones.icons8-check-16");
-            this.btnAceptar.ImagePressedVGA = (System.Drawing.Image)ImageManager1.GetImage("Botones.icons8-check-16");
+            this.btnAceptar.ImageDefault = ImageManager1.GetImage("Botones.icons8-check-16");
+            this.btnAceptar.ImageDefaultVGA = ImageManager1.GetImage("Botones.icons8-check-16");
+            this.btnAceptar.ImagePressed = ImageManager1.GetImage("Botones.icons8-check-16");
+            this.btnAceptar.ImagePressedVGA = ImageManager1.GetImage("Botones.icons8-check-16");
             this.btnAceptar.Name = "btnAceptar";
             this.btnAceptar.PressedBackColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.btnAceptar.PressedBorderColor = System.Drawing.Color.Transparent;

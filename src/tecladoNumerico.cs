@@ -195,7 +195,7 @@ namespace SSMWM {
             this.btnCancelar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btnCancelar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.btnCancelar.ForeColor = System.Drawing.Color.Black;
-            this.btnCancelar.Image = ((System.Drawing.Image)(SSMWM.ImageManager1.GetImage("Botones.icons8-undo-16")));
+            this.btnCancelar.Image = SSMWM.ImageManager1.GetImage("Botones.icons8-undo-16");
             this.btnCancelar.IsFocusable = false;
             this.btnCancelar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Right, Resco.UIElements.VAlignment.Top, 0, 175, 115, 0, 98, 30);
             this.btnCancelar.Name = "btnCancelar";
@@ -220,7 +220,7 @@ namespace SSMWM {
             this.btnAceptar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btnAceptar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.btnAceptar.ForeColor = System.Drawing.Color.Black;
-            this.btnAceptar.Image = ((System.Drawing.Image)(SSMWM.ImageManager1.GetImage("Botones.icons8-check-16")));
+            this.btnAceptar.Image = SSMWM.ImageManager1.GetImage("Botones.icons8-check-16");
             this.btnAceptar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Right, Resco.UIElements.VAlignment.Top, 0, 175, 8, 0, 98, 30);
             this.btnAceptar.Name = "btnAceptar";
             this.btnAceptar.PressedBackground.BackColor = System.Drawing.Color.Transparent;
