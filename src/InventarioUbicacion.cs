@@ -387,9 +387,9 @@ namespace SSMWM
                     }
                 }
 
-                InventarioCaptura liProd = new InventarioCaptura(0, usuario, almacen, "", ubicacionSeleccionada);
-                liProd.ShowDialog();
-                liProd.Dispose();
+                InventarioCaptura captura = new InventarioCaptura(0, usuario, almacen, "", ubicacionSeleccionada);
+                captura.ShowDialog();
+                captura.Dispose();
 
             }
             catch (Exception erroriniciaConteo)
