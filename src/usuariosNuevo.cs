@@ -124,8 +124,8 @@ namespace SSMWM
                 string str3;
                 string str4;
                 string str5;
-                int num;
-                int num2;
+                int admin;
+                int permisos;
                 string str7;
                 string str8;
                 SqlCeCommand command;
@@ -135,12 +135,12 @@ namespace SSMWM
                 // stored user already has that id (after a deletion, or another count and id
                 // giving the same text), the count goes up by one.
                 System.Data.DataTable usuarios = DataTables.dtUsuarios();
-                int num3 = usuarios.Rows.Count;
-                string str = num3.ToString() + LoginForm.id_usuario;
+                int consecutivo = usuarios.Rows.Count;
+                string str = consecutivo.ToString() + LoginForm.id_usuario;
                 while (usuarios.Select("id_usuario = '" + str.Replace("'", "''") + "'").Length > 0)
                 {
-                    num3++;
-                    str = num3.ToString() + LoginForm.id_usuario;
+                    consecutivo++;
+                    str = consecutivo.ToString() + LoginForm.id_usuario;
                 }
                 str2 = this.txtNombre.Text.Trim();
                 str3 = this.txtUsuario.Text.Trim();
@@ -151,13 +151,13 @@ namespace SSMWM
                 str5 = this.txtPass2.Text.Replace("'", "''").Trim();
                 // Role mapping: clerk stores permisos "1" and admin "0"; supervisor (index 1)
                 // stores permisos "2" and admin "1".
-                num = 0;
-                num2 = 1;
+                admin = 0;
+                permisos = 1;
                 str7 = this.uiComboBox1.Text;
                 if (this.uiComboBox1.SelectedIndex == 1)
                 {
-                    num2 = 2;
-                    num = 1;
+                    permisos = 2;
+                    admin = 1;
                 }
                 if (string.IsNullOrEmpty(str2))
                 {
@@ -238,10 +238,10 @@ namespace SSMWM
                             command.Parameters.AddWithValue("@id_usuario", str);
                             command.Parameters.AddWithValue("@nombres", str2);
                             command.Parameters.AddWithValue("@password", str4);
-                            command.Parameters.AddWithValue("@permisos", num2.ToString());
+                            command.Parameters.AddWithValue("@permisos", permisos.ToString());
                             // permisos_desc stores the role text as shown in the combo.
                             command.Parameters.AddWithValue("@permisos_desc", str7 ?? "");
-                            command.Parameters.AddWithValue("@admin", num.ToString());
+                            command.Parameters.AddWithValue("@admin", admin.ToString());
                             command.Parameters.AddWithValue("@usuario", str3);
                             command.ExecuteNonQuery();
                             command.Dispose();
@@ -276,13 +276,13 @@ namespace SSMWM
                 string str2 = this.txtUsuario.Text.Trim();
                 string str3 = this.txtPass1.Text.Replace("'", "''").Trim();
                 string str4 = this.txtPass2.Text.Replace("'", "''").Trim();
-                int num = 0;
-                int num2 = 1;
+                int admin = 0;
+                int permisos = 1;
                 string str5 = this.uiComboBox1.Text;
                 if (this.uiComboBox1.SelectedIndex == 1)
                 {
-                    num2 = 2;
-                    num = 1;
+                    permisos = 2;
+                    admin = 1;
                 }
                 if (string.IsNullOrEmpty(str))
                 {
@@ -362,9 +362,9 @@ namespace SSMWM
                             {
                                 command.Parameters.AddWithValue("@password", str3);
                             }
-                            command.Parameters.AddWithValue("@permisos", num2.ToString());
+                            command.Parameters.AddWithValue("@permisos", permisos.ToString());
                             command.Parameters.AddWithValue("@permisos_desc", str5 ?? "");
-                            command.Parameters.AddWithValue("@admin", num.ToString());
+                            command.Parameters.AddWithValue("@admin", admin.ToString());
                             command.Parameters.AddWithValue("@usuario", str2);
                             command.Parameters.AddWithValue("@id_usuario", this.idUsuarioSeleccionado);
                             command.ExecuteNonQuery();
