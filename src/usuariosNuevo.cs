@@ -51,8 +51,8 @@ namespace SSMWM
             this.llamaSQLCE = new ConexionBD();
             this.llamaDTs = new DataTables();
             this.idUsuarioSeleccionado = id;
-            string[] strArray = new string[] { "Capturista de inventario", "Supervisor de inventario" };
-            this.uiComboBox1.StringData = strArray;
+            string[] roles = new string[] { "Capturista de inventario", "Supervisor de inventario" };
+            this.uiComboBox1.StringData = roles;
             // A non-empty id switches the header to edit mode and loads the stored record into the
             // fields.
             if (!string.IsNullOrEmpty(this.idUsuarioSeleccionado))
@@ -87,14 +87,14 @@ namespace SSMWM
                 if (reader.Read())
                 {
                     this.idUsuarioSeleccionado = reader["id_usuario"].ToString();
-                    string str2 = reader["usuario"].ToString();
-                    string str3 = reader["nombres"].ToString();
-                    string str4 = reader["permisos"].ToString();
-                    this.txtNombre.Text = str3;
-                    this.txtUsuario.Text = str2;
+                    string usuario = reader["usuario"].ToString();
+                    string nombre = reader["nombres"].ToString();
+                    string permisos = reader["permisos"].ToString();
+                    this.txtNombre.Text = nombre;
+                    this.txtUsuario.Text = usuario;
                     // Only permisos "2" selects the supervisor entry; any other value leaves the
                     // default selection.
-                    if (str4 == "2")
+                    if (permisos == "2")
                     {
                         this.uiComboBox1.SelectedIndex = 1;
                     }
@@ -120,14 +120,14 @@ namespace SSMWM
         {
             try
             {
-                string str2;
-                string str3;
-                string str4;
-                string str5;
+                string nombre;
+                string usuario;
+                string password;
+                string confirmacion;
                 int admin;
                 int permisos;
-                string str7;
-                string str8;
+                string permisosDesc;
+                string query;
                 SqlCeCommand command;
                 SqlCeDataReader reader;
                 // The new id is the current row count concatenated as text with the logged-in
@@ -136,60 +136,60 @@ namespace SSMWM
                 // giving the same text), the count goes up by one.
                 System.Data.DataTable usuarios = DataTables.dtUsuarios();
                 int consecutivo = usuarios.Rows.Count;
-                string str = consecutivo.ToString() + LoginForm.id_usuario;
-                while (usuarios.Select("id_usuario = '" + str.Replace("'", "''") + "'").Length > 0)
+                string idNuevo = consecutivo.ToString() + LoginForm.id_usuario;
+                while (usuarios.Select("id_usuario = '" + idNuevo.Replace("'", "''") + "'").Length > 0)
                 {
                     consecutivo++;
-                    str = consecutivo.ToString() + LoginForm.id_usuario;
+                    idNuevo = consecutivo.ToString() + LoginForm.id_usuario;
                 }
-                str2 = this.txtNombre.Text.Trim();
-                str3 = this.txtUsuario.Text.Trim();
+                nombre = this.txtNombre.Text.Trim();
+                usuario = this.txtUsuario.Text.Trim();
                 // Apostrophes are doubled before trimming and hashing, so the stored hash is of
                 // the doubled form: a'b is hashed as a''b. Any check against this hash must
                 // transform input the same way.
-                str4 = this.txtPass1.Text.Replace("'", "''").Trim();
-                str5 = this.txtPass2.Text.Replace("'", "''").Trim();
+                password = this.txtPass1.Text.Replace("'", "''").Trim();
+                confirmacion = this.txtPass2.Text.Replace("'", "''").Trim();
                 // Role mapping: clerk stores permisos "1" and admin "0"; supervisor (index 1)
                 // stores permisos "2" and admin "1".
                 admin = 0;
                 permisos = 1;
-                str7 = this.uiComboBox1.Text;
+                permisosDesc = this.uiComboBox1.Text;
                 if (this.uiComboBox1.SelectedIndex == 1)
                 {
                     permisos = 2;
                     admin = 1;
                 }
-                if (string.IsNullOrEmpty(str2))
+                if (string.IsNullOrEmpty(nombre))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Captura el nombre del operador para continuar.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtNombre.Focus();
                 }
-                else if (string.IsNullOrEmpty(str3))
+                else if (string.IsNullOrEmpty(usuario))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Captura el nombre de usuario para continuar.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtUsuario.Focus();
                 }
-                else if (str4 != str5)
+                else if (password != confirmacion)
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Las contraseñas no coinciden, verifícalo por favor.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtPass2.Focus();
                 }
-                else if (!string.IsNullOrEmpty(str4) && (str4.Length < 3))
+                else if (!string.IsNullOrEmpty(password) && (password.Length < 3))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("La contraseña es muy corta.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtPass1.Focus();
                 }
-                else if (string.IsNullOrEmpty(str4))
+                else if (string.IsNullOrEmpty(password))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Captura los datos para continuar.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtPass1.Focus();
                 }
-                else if (string.IsNullOrEmpty(str5))
+                else if (string.IsNullOrEmpty(confirmacion))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Captura los datos para continuar.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -207,15 +207,15 @@ namespace SSMWM
                     else
                     {
                         // The plaintext is replaced by its SHA-256 hash only after the user
-                        // confirms. From here on, str4 holds the hash.
-                        str4 = EncrString.sha256_hash(str4);
+                        // confirms. From here on, password holds the hash.
+                        password = EncrString.sha256_hash(password);
                         Cursor.Current = Cursors.WaitCursor;
                         this.llamaSQLCE.AbreConSQLCE();
                         // The duplicate check uses the trimmed login, the same value that is
                         // inserted.
-                        str8 = "SELECT usuario FROM usuarios WHERE usuario=@usuario;";
-                        command = new SqlCeCommand(str8, this.llamaSQLCE.ConexionSQLCE);
-                        command.Parameters.AddWithValue("@usuario", str3);
+                        query = "SELECT usuario FROM usuarios WHERE usuario=@usuario;";
+                        command = new SqlCeCommand(query, this.llamaSQLCE.ConexionSQLCE);
+                        command.Parameters.AddWithValue("@usuario", usuario);
                         reader = command.ExecuteReader();
                         // A matching login aborts the save. The reader and connection are closed
                         // on this path too, and focus returns to the login field.
@@ -226,23 +226,23 @@ namespace SSMWM
                             this.llamaSQLCE.CierraConSQLCE();
                             sonidosAlertas.suenaError();
                             Cursor.Current = Cursors.Default;
-                            MessageBoxEx.Show("Ya existe un operador con el nombre de usuario " + str3 + ", verifícalo por favor.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                            MessageBoxEx.Show("Ya existe un operador con el nombre de usuario " + usuario + ", verifícalo por favor.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                             this.txtUsuario.Focus();
                         }
                         else
                         {
                             reader.Close();
                             reader.Dispose();
-                            str8 = "INSERT INTO usuarios (id_usuario, nombres, password, permisos, permisos_desc, admin, usuario) VALUES (@id_usuario, @nombres, @password, @permisos, @permisos_desc, @admin, @usuario);";
-                            command = new SqlCeCommand(str8, this.llamaSQLCE.ConexionSQLCE);
-                            command.Parameters.AddWithValue("@id_usuario", str);
-                            command.Parameters.AddWithValue("@nombres", str2);
-                            command.Parameters.AddWithValue("@password", str4);
+                            query = "INSERT INTO usuarios (id_usuario, nombres, password, permisos, permisos_desc, admin, usuario) VALUES (@id_usuario, @nombres, @password, @permisos, @permisos_desc, @admin, @usuario);";
+                            command = new SqlCeCommand(query, this.llamaSQLCE.ConexionSQLCE);
+                            command.Parameters.AddWithValue("@id_usuario", idNuevo);
+                            command.Parameters.AddWithValue("@nombres", nombre);
+                            command.Parameters.AddWithValue("@password", password);
                             command.Parameters.AddWithValue("@permisos", permisos.ToString());
                             // permisos_desc stores the role text as shown in the combo.
-                            command.Parameters.AddWithValue("@permisos_desc", str7 ?? "");
+                            command.Parameters.AddWithValue("@permisos_desc", permisosDesc ?? "");
                             command.Parameters.AddWithValue("@admin", admin.ToString());
-                            command.Parameters.AddWithValue("@usuario", str3);
+                            command.Parameters.AddWithValue("@usuario", usuario);
                             command.ExecuteNonQuery();
                             command.Dispose();
                             this.llamaSQLCE.CierraConSQLCE();
@@ -272,37 +272,37 @@ namespace SSMWM
         {
             try
             {
-                string str = this.txtNombre.Text.Trim();
-                string str2 = this.txtUsuario.Text.Trim();
-                string str3 = this.txtPass1.Text.Replace("'", "''").Trim();
-                string str4 = this.txtPass2.Text.Replace("'", "''").Trim();
+                string nombre = this.txtNombre.Text.Trim();
+                string usuario = this.txtUsuario.Text.Trim();
+                string password = this.txtPass1.Text.Replace("'", "''").Trim();
+                string confirmacion = this.txtPass2.Text.Replace("'", "''").Trim();
                 int admin = 0;
                 int permisos = 1;
-                string str5 = this.uiComboBox1.Text;
+                string permisosDesc = this.uiComboBox1.Text;
                 if (this.uiComboBox1.SelectedIndex == 1)
                 {
                     permisos = 2;
                     admin = 1;
                 }
-                if (string.IsNullOrEmpty(str))
+                if (string.IsNullOrEmpty(nombre))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Captura el nombre del operador para continuar.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtNombre.Focus();
                 }
-                else if (string.IsNullOrEmpty(str2))
+                else if (string.IsNullOrEmpty(usuario))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Captura el nombre de usuario para continuar.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtUsuario.Focus();
                 }
-                else if (str3 != str4)
+                else if (password != confirmacion)
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("Las contraseñas no coinciden, verifícalo por favor.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                     this.txtPass2.Focus();
                 }
-                else if (!string.IsNullOrEmpty(str3) && (str3.Length < 3))
+                else if (!string.IsNullOrEmpty(password) && (password.Length < 3))
                 {
                     sonidosAlertas.suenaError();
                     MessageBoxEx.Show("La contraseña es muy corta.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -310,8 +310,8 @@ namespace SSMWM
                 }
                 else
                 {
-                    string str8;
-                    DialogResult respuesta = MessageBoxEx.Show("Se actualizarán los datos del usuario " + str2 + ".\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                    string query;
+                    DialogResult respuesta = MessageBoxEx.Show("Se actualizarán los datos del usuario " + usuario + ".\n¿Deseas continuar?", "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     if (respuesta == DialogResult.No)
                     {
                         this.txtPass2.Focus();
@@ -320,14 +320,14 @@ namespace SSMWM
                     {
                         // The hash is computed even for an empty password, but it is only used
                         // when a new password was typed.
-                        str3 = EncrString.sha256_hash(str3);
+                        password = EncrString.sha256_hash(password);
                         Cursor.Current = Cursors.WaitCursor;
                         this.llamaSQLCE.AbreConSQLCE();
                         // The current record is excluded, so saving with an unchanged login is not
                         // reported as a duplicate.
                         string cmdText = "SELECT usuario FROM usuarios WHERE usuario=@usuario AND id_usuario!=@id_usuario;";
                         SqlCeCommand command = new SqlCeCommand(cmdText, this.llamaSQLCE.ConexionSQLCE);
-                        command.Parameters.AddWithValue("@usuario", str2);
+                        command.Parameters.AddWithValue("@usuario", usuario);
                         command.Parameters.AddWithValue("@id_usuario", this.idUsuarioSeleccionado);
                         SqlCeDataReader reader = command.ExecuteReader();
                         if (reader.Read())
@@ -337,35 +337,35 @@ namespace SSMWM
                             this.llamaSQLCE.CierraConSQLCE();
                             sonidosAlertas.suenaError();
                             Cursor.Current = Cursors.Default;
-                            MessageBoxEx.Show("Ya existe un operador con el nombre de usuario " + str2 + ", verifícalo por favor.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                            MessageBoxEx.Show("Ya existe un operador con el nombre de usuario " + usuario + ", verifícalo por favor.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                             this.txtUsuario.Focus();
                         }
                         else
                         {
                             reader.Close();
                             reader.Dispose();
-                            // The raw text box is tested because str3 already holds the hash here
-                            // and is never empty.
+                            // The raw text box is tested because password already holds the hash
+                            // here and is never empty.
                             bool sinPassword = string.IsNullOrEmpty(this.txtPass1.Text.Trim());
                             if (sinPassword)
                             {
-                                str8 = "UPDATE usuarios SET nombres=@nombres, permisos=@permisos, permisos_desc=@permisos_desc, admin=@admin, usuario=@usuario WHERE id_usuario=@id_usuario;";
+                                query = "UPDATE usuarios SET nombres=@nombres, permisos=@permisos, permisos_desc=@permisos_desc, admin=@admin, usuario=@usuario WHERE id_usuario=@id_usuario;";
                             }
                             else
                             {
-                                str8 = "UPDATE usuarios SET nombres=@nombres, password=@password, permisos=@permisos, permisos_desc=@permisos_desc, admin=@admin, usuario=@usuario WHERE id_usuario=@id_usuario;";
+                                query = "UPDATE usuarios SET nombres=@nombres, password=@password, permisos=@permisos, permisos_desc=@permisos_desc, admin=@admin, usuario=@usuario WHERE id_usuario=@id_usuario;";
                             }
-                            command = new SqlCeCommand(str8, this.llamaSQLCE.ConexionSQLCE);
-                            command.Parameters.AddWithValue("@nombres", str);
+                            command = new SqlCeCommand(query, this.llamaSQLCE.ConexionSQLCE);
+                            command.Parameters.AddWithValue("@nombres", nombre);
                             // @password is added only when the query contains it.
                             if (!sinPassword)
                             {
-                                command.Parameters.AddWithValue("@password", str3);
+                                command.Parameters.AddWithValue("@password", password);
                             }
                             command.Parameters.AddWithValue("@permisos", permisos.ToString());
-                            command.Parameters.AddWithValue("@permisos_desc", str5 ?? "");
+                            command.Parameters.AddWithValue("@permisos_desc", permisosDesc ?? "");
                             command.Parameters.AddWithValue("@admin", admin.ToString());
-                            command.Parameters.AddWithValue("@usuario", str2);
+                            command.Parameters.AddWithValue("@usuario", usuario);
                             command.Parameters.AddWithValue("@id_usuario", this.idUsuarioSeleccionado);
                             command.ExecuteNonQuery();
                             command.Dispose();
