@@ -191,20 +191,20 @@ namespace SSMWM
                 llamaMySQL.AbreConMySQL();
 
                 string consulta = "SELECT inventarios.id_inventario FROM inventarios WHERE inventarios.id_inventario=@id_inventario AND eliminado='0';";
-                MySqlCommand spl = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
-                spl.Parameters.AddWithValue("@id_inventario", id_inventario);
-                MySqlDataReader w = spl.ExecuteReader();
-                if (!w.Read())
+                MySqlCommand cmd_existe = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
+                cmd_existe.Parameters.AddWithValue("@id_inventario", id_inventario);
+                MySqlDataReader lector_existe = cmd_existe.ExecuteReader();
+                if (!lector_existe.Read())
                 {
                     // Readers are closed before the next command because a MySQL connection allows
                     // only one open reader at a time.
-                    w.Dispose(); w.Close(); llamaMySQL.CierraConMySQL();
+                    lector_existe.Dispose(); lector_existe.Close(); llamaMySQL.CierraConMySQL();
 
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show("El ID del inventario seleccionado no existe, verifícalo por favor.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     return;
                 }
-                w.Dispose(); w.Close();
+                lector_existe.Dispose(); lector_existe.Close();
 
 
 
@@ -216,29 +216,29 @@ namespace SSMWM
 
                 //esto es para borrar inventario actual
                 consulta = "DELETE FROM inventarios";
-                SqlCeCommand split1 = new SqlCeCommand(consulta, llamaSQLCE.ConexionSQLCE);
-                split1.Transaction = transaccion;
-                split1.ExecuteNonQuery();
-                split1.Dispose();
+                SqlCeCommand cmd_borra_inventarios = new SqlCeCommand(consulta, llamaSQLCE.ConexionSQLCE);
+                cmd_borra_inventarios.Transaction = transaccion;
+                cmd_borra_inventarios.ExecuteNonQuery();
+                cmd_borra_inventarios.Dispose();
 
                 consulta = "DELETE FROM catalogo";
-                SqlCeCommand split = new SqlCeCommand(consulta, llamaSQLCE.ConexionSQLCE);
-                split.Transaction = transaccion;
-                split.ExecuteNonQuery();
-                split.Dispose();
+                SqlCeCommand cmd_borra_catalogo = new SqlCeCommand(consulta, llamaSQLCE.ConexionSQLCE);
+                cmd_borra_catalogo.Transaction = transaccion;
+                cmd_borra_catalogo.ExecuteNonQuery();
+                cmd_borra_catalogo.Dispose();
 
 
                 //consulta que cuenta cuantos productos son
                 consulta = "SELECT COUNT(id_producto) AS total FROM productos WHERE eliminado='0' AND inventario=@id_inventario;";
-                MySqlCommand spl2 = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
-                spl2.Parameters.AddWithValue("@id_inventario", id_inventario);
-                MySqlDataReader r = spl2.ExecuteReader();
-                if (r.Read())
+                MySqlCommand cmd_total = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
+                cmd_total.Parameters.AddWithValue("@id_inventario", id_inventario);
+                MySqlDataReader lector_total = cmd_total.ExecuteReader();
+                if (lector_total.Read())
                 {
-                    total_preproductos = Convert.ToInt32(r["total"]);
-                    r.Dispose(); r.Close();
+                    total_preproductos = Convert.ToInt32(lector_total["total"]);
+                    lector_total.Dispose(); lector_total.Close();
                 }
-                r.Dispose(); r.Close();
+                lector_total.Dispose(); lector_total.Close();
 
                 // With no products the bar still gets a Maximum of 1, and the loop below never
                 // advances it. Otherwise Maximum equals the product count, e.g. 250 products take
@@ -251,23 +251,23 @@ namespace SSMWM
 
                 consulta = "SELECT id_inventario,nombre_inventario,sucursal,auditor,gerente,subgerente,inicio_conteo,fin_conteo,fecha_creacion,nombre_usuario FROM inventarios WHERE eliminado='0' AND id_inventario=@id_inventario;";
 
-                MySqlCommand lapiz = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
-                lapiz.Parameters.AddWithValue("@id_inventario", id_inventario);
-                MySqlDataReader hoja_datos = lapiz.ExecuteReader();
-                if (hoja_datos.Read())
+                MySqlCommand cmd_inventario = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
+                cmd_inventario.Parameters.AddWithValue("@id_inventario", id_inventario);
+                MySqlDataReader lector_inventario = cmd_inventario.ExecuteReader();
+                if (lector_inventario.Read())
                 {
                     // Doubled quotes because these values are concatenated into the SQL text as
                     // quoted literals, e.g. Día 'A' becomes Día ''A''. Only @id_inventario is
                     // passed as a parameter.
-                    string nombre_inventario = hoja_datos["nombre_inventario"].ToString().Replace("'", "''");
-                    string sucursal = hoja_datos["sucursal"].ToString().Replace("'", "''");
-                    string auditor = hoja_datos["auditor"].ToString().Replace("'", "''");
-                    string gerente = hoja_datos["gerente"].ToString().Replace("'", "''");
-                    string subgerente = hoja_datos["subgerente"].ToString().Replace("'", "''");
-                    string inicio_conteo = hoja_datos["inicio_conteo"].ToString().Replace("'", "''");
-                    string fin_conteo = hoja_datos["fin_conteo"].ToString().Replace("'", "''");
-                    string fecha_creacion = hoja_datos["fecha_creacion"].ToString().Replace("'", "''");
-                    string nombre_usuario = hoja_datos["nombre_usuario"].ToString().Replace("'", "''");
+                    string nombre_inventario = lector_inventario["nombre_inventario"].ToString().Replace("'", "''");
+                    string sucursal = lector_inventario["sucursal"].ToString().Replace("'", "''");
+                    string auditor = lector_inventario["auditor"].ToString().Replace("'", "''");
+                    string gerente = lector_inventario["gerente"].ToString().Replace("'", "''");
+                    string subgerente = lector_inventario["subgerente"].ToString().Replace("'", "''");
+                    string inicio_conteo = lector_inventario["inicio_conteo"].ToString().Replace("'", "''");
+                    string fin_conteo = lector_inventario["fin_conteo"].ToString().Replace("'", "''");
+                    string fecha_creacion = lector_inventario["fecha_creacion"].ToString().Replace("'", "''");
+                    string nombre_usuario = lector_inventario["nombre_usuario"].ToString().Replace("'", "''");
 
                     string consulta2 = "INSERT INTO inventarios (id_inventario, nombre_inventario, "
                                         + "sucursal, auditor, "
@@ -276,37 +276,37 @@ namespace SSMWM
                                         + sucursal + "','" + auditor + "','"
                                         + gerente + "','" + subgerente + "','" + inicio_conteo + "','" + fin_conteo + "','" + fecha_creacion + "','" + nombre_usuario + "')";
 
-                    SqlCeCommand calc = new SqlCeCommand(consulta2, llamaSQLCE.ConexionSQLCE);
-                    calc.Transaction = transaccion;
-                    calc.Parameters.AddWithValue("@id_inventario", id_inventario);
-                    calc.ExecuteNonQuery();
-                    calc.Dispose();
+                    SqlCeCommand cmd_inserta_inventario = new SqlCeCommand(consulta2, llamaSQLCE.ConexionSQLCE);
+                    cmd_inserta_inventario.Transaction = transaccion;
+                    cmd_inserta_inventario.Parameters.AddWithValue("@id_inventario", id_inventario);
+                    cmd_inserta_inventario.ExecuteNonQuery();
+                    cmd_inserta_inventario.Dispose();
                 }
-                hoja_datos.Dispose();
-                hoja_datos.Close();
+                lector_inventario.Dispose();
+                lector_inventario.Close();
 
 
 
                 consulta = "SELECT id_producto, inventario, codigo_1, codigo_2, codigo_3, codigo_4, descripcion, modelo, marca, categoria, subcategoria, subcategoria_2, precio_compra, precio, cantidad_teorica, unidad_medida, seriado, IF(productos.forzado='1', 'SI', 'NO') AS forzado,cantidad_teorica*precio AS importe_teorico FROM productos WHERE inventario=@id_inventario AND eliminado='0';";
 
-                MySqlCommand lapiz2 = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
-                lapiz2.Parameters.AddWithValue("@id_inventario", id_inventario);
-                MySqlDataReader hoja_datos2 = lapiz2.ExecuteReader();
-                while (hoja_datos2.Read())
+                MySqlCommand cmd_productos = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
+                cmd_productos.Parameters.AddWithValue("@id_inventario", id_inventario);
+                MySqlDataReader lector_productos = cmd_productos.ExecuteReader();
+                while (lector_productos.Read())
                 {
-                    string id_producto = hoja_datos2["id_producto"].ToString().Replace("'", "''");
-                    string codigo_1 = hoja_datos2["codigo_1"].ToString().Replace("'", "''");
-                    string codigo_2 = hoja_datos2["codigo_2"].ToString().Replace("'", "''");
-                    string codigo_3 = hoja_datos2["codigo_3"].ToString().Replace("'", "''");
-                    string codigo_4 = hoja_datos2["codigo_4"].ToString().Replace("'", "''");
-                    string descripcion = hoja_datos2["descripcion"].ToString().Replace("'", "''");
-                    string modelo = hoja_datos2["modelo"].ToString().Replace("'", "''");
-                    string marca = hoja_datos2["marca"].ToString().Replace("'", "''");
-                    string categoria = hoja_datos2["categoria"].ToString().Replace("'", "''");
-                    string precio = hoja_datos2["precio"].ToString().Replace("'", "''");
+                    string id_producto = lector_productos["id_producto"].ToString().Replace("'", "''");
+                    string codigo_1 = lector_productos["codigo_1"].ToString().Replace("'", "''");
+                    string codigo_2 = lector_productos["codigo_2"].ToString().Replace("'", "''");
+                    string codigo_3 = lector_productos["codigo_3"].ToString().Replace("'", "''");
+                    string codigo_4 = lector_productos["codigo_4"].ToString().Replace("'", "''");
+                    string descripcion = lector_productos["descripcion"].ToString().Replace("'", "''");
+                    string modelo = lector_productos["modelo"].ToString().Replace("'", "''");
+                    string marca = lector_productos["marca"].ToString().Replace("'", "''");
+                    string categoria = lector_productos["categoria"].ToString().Replace("'", "''");
+                    string precio = lector_productos["precio"].ToString().Replace("'", "''");
 
-                    string unidad_medida = hoja_datos2["unidad_medida"].ToString().Replace("'", "''");
-                    string id_inventario_remoto = hoja_datos2["inventario"].ToString().Replace("'", "''");
+                    string unidad_medida = lector_productos["unidad_medida"].ToString().Replace("'", "''");
+                    string id_inventario_remoto = lector_productos["inventario"].ToString().Replace("'", "''");
 
                     // Server codigo_1 becomes the local sku, codigo_2 and codigo_3 become barras_2
                     // and barras_3, and id_producto is kept in id_server.
@@ -317,24 +317,24 @@ namespace SSMWM
                                 + unidad_medida + "',"
                                 + "@id_inventario, '" + id_producto + "', '" + codigo_4 + "');";
 
-                    SqlCeCommand calc2 = new SqlCeCommand(consulta2, llamaSQLCE.ConexionSQLCE);
-                    calc2.Transaction = transaccion;
-                    calc2.Parameters.AddWithValue("@id_inventario", id_inventario);
-                    calc2.ExecuteNonQuery();
-                    calc2.Dispose();
+                    SqlCeCommand cmd_inserta_producto = new SqlCeCommand(consulta2, llamaSQLCE.ConexionSQLCE);
+                    cmd_inserta_producto.Transaction = transaccion;
+                    cmd_inserta_producto.Parameters.AddWithValue("@id_inventario", id_inventario);
+                    cmd_inserta_producto.ExecuteNonQuery();
+                    cmd_inserta_producto.Dispose();
 
                     this.ProgressBar1.Value = this.ProgressBar1.Value + 1;
 
                 }
-                hoja_datos2.Dispose();
-                hoja_datos2.Close();
+                lector_productos.Dispose();
+                lector_productos.Close();
 
                 #region obtiene fecha y hora del servidor
 
                 //obtiene el dia, mes, año, etc. con esto modifica la fecha y hora
                 consulta = "SELECT CURDATE() AS fecha_servidor, CURTIME() AS hora_servidor, YEAR(CURDATE()) AS anio, MONTH(CURDATE()) AS mes, DAY(CURDATE()) AS dia, HOUR(CURTIME()) AS hora, MINUTE(CURTIME()) AS minutos, SECOND(CURTIME()) AS segundos;";
-                MySqlCommand scon = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
-                MySqlDataReader datos = scon.ExecuteReader();
+                MySqlCommand cmd_fecha = new MySqlCommand(consulta, llamaMySQL.ConexionMySQL);
+                MySqlDataReader datos = cmd_fecha.ExecuteReader();
                 if (datos.Read())
                 {
                     string fecha_servidor = datos["fecha_servidor"].ToString();
