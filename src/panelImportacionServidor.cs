@@ -55,11 +55,11 @@ namespace SSMWM
                     XmlDocument doc = new XmlDocument();
                     doc.Load(General.ruta_archivo_configuraciones);
 
-                    string id_inventario = "0";
+                    string inventario_remoto = "0";
 
                     //Accediendo al valor de un nodo en particular
                     doc.SelectSingleNode("parametros/servidor/host").InnerText = host;
-                    doc.SelectSingleNode("parametros/inventario_remoto").InnerText = id_inventario;
+                    doc.SelectSingleNode("parametros/inventario_remoto").InnerText = inventario_remoto;
 
                     //Guardamos los cambios generados.
                     doc.Save(General.ruta_archivo_configuraciones);
