@@ -253,23 +253,23 @@ namespace SSMWM
                     numero_paso = 3;
                     string queryMySQL_inventario;
                     queryMySQL_inventario = "SELECT id_inventario,nombre_inventario,sucursal,auditor,gerente,subgerente,inicio_conteo,fin_conteo,fecha_creacion,nombre_usuario FROM inventarios WHERE eliminado='0' AND id_inventario=?id_inventario;";
-                    MySqlCommand ComandoMySQL_catalogo = new MySqlCommand(queryMySQL_inventario, llamaMySQL.ConexionMySQL);
-                    ComandoMySQL_catalogo.Parameters.AddWithValue("?id_inventario", InventariosLista.id_inventario);
-                    MySqlDataReader DataReaderMySQL_catalogo = ComandoMySQL_catalogo.ExecuteReader();
+                    MySqlCommand ComandoMySQL_inventario = new MySqlCommand(queryMySQL_inventario, llamaMySQL.ConexionMySQL);
+                    ComandoMySQL_inventario.Parameters.AddWithValue("?id_inventario", InventariosLista.id_inventario);
+                    MySqlDataReader DataReaderMySQL_inventario = ComandoMySQL_inventario.ExecuteReader();
                     // If the inventory is missing or deleted on the server, no local inventarios
                     // row is written. The catalogue for the same id is still imported.
-                    if (DataReaderMySQL_catalogo.Read())
+                    if (DataReaderMySQL_inventario.Read())
                     {
-                        string id_inventario = DataReaderMySQL_catalogo["id_inventario"].ToString();
-                        string nombre_inventario = DataReaderMySQL_catalogo["nombre_inventario"].ToString();
-                        string sucursal = DataReaderMySQL_catalogo["sucursal"].ToString();
-                        string auditor = DataReaderMySQL_catalogo["auditor"].ToString();
-                        string gerente = DataReaderMySQL_catalogo["gerente"].ToString();
-                        string subgerente = DataReaderMySQL_catalogo["subgerente"].ToString();
-                        string inicio_conteo = DataReaderMySQL_catalogo["inicio_conteo"].ToString();
-                        string fin_conteo = DataReaderMySQL_catalogo["fin_conteo"].ToString();
-                        string fecha_creacion = DataReaderMySQL_catalogo["fecha_creacion"].ToString();
-                        string nombre_usuario = DataReaderMySQL_catalogo["nombre_usuario"].ToString();
+                        string id_inventario = DataReaderMySQL_inventario["id_inventario"].ToString();
+                        string nombre_inventario = DataReaderMySQL_inventario["nombre_inventario"].ToString();
+                        string sucursal = DataReaderMySQL_inventario["sucursal"].ToString();
+                        string auditor = DataReaderMySQL_inventario["auditor"].ToString();
+                        string gerente = DataReaderMySQL_inventario["gerente"].ToString();
+                        string subgerente = DataReaderMySQL_inventario["subgerente"].ToString();
+                        string inicio_conteo = DataReaderMySQL_inventario["inicio_conteo"].ToString();
+                        string fin_conteo = DataReaderMySQL_inventario["fin_conteo"].ToString();
+                        string fecha_creacion = DataReaderMySQL_inventario["fecha_creacion"].ToString();
+                        string nombre_usuario = DataReaderMySQL_inventario["nombre_usuario"].ToString();
 
                         string query2_tabla1_i;
                         query2_tabla1_i = "INSERT INTO inventarios (id_inventario, nombre_inventario, sucursal, auditor, gerente,subgerente,inicio_conteo,fin_conteo,fecha_creacion,nombre_usuario) VALUES (@id_inventario, @nombre_inventario, @sucursal, @auditor, @gerente, @subgerente, @inicio_conteo, @fin_conteo, @fecha_creacion, @nombre_usuario)";
@@ -287,7 +287,7 @@ namespace SSMWM
                         cmd2_tabla1_i.ExecuteNonQuery();
                         cmd2_tabla1_i.Dispose();                        
                     }
-                    DataReaderMySQL_catalogo.Close();
+                    DataReaderMySQL_inventario.Close();
                     numero_paso = 4;
 
                     // Users are replaced wholesale from the server and are not limited to the
@@ -385,22 +385,22 @@ namespace SSMWM
 
                     string queryMySQL_catalogo;
                     queryMySQL_catalogo = "SELECT id_producto, codigo_1, codigo_2, codigo_3, descripcion, modelo, marca, categoria, precio, unidad_medida, inventario FROM productos WHERE eliminado='0' AND inventario=?id_inventario";
-                    MySqlCommand ComandoMySQL_catalogoo = new MySqlCommand(queryMySQL_catalogo, llamaMySQL.ConexionMySQL);
-                    ComandoMySQL_catalogoo.Parameters.AddWithValue("?id_inventario", InventariosLista.id_inventario);
-                    MySqlDataReader DataReaderMySQL_catalogoo = ComandoMySQL_catalogoo.ExecuteReader();
-                    while (DataReaderMySQL_catalogoo.Read())
+                    MySqlCommand ComandoMySQL_catalogo = new MySqlCommand(queryMySQL_catalogo, llamaMySQL.ConexionMySQL);
+                    ComandoMySQL_catalogo.Parameters.AddWithValue("?id_inventario", InventariosLista.id_inventario);
+                    MySqlDataReader DataReaderMySQL_catalogo = ComandoMySQL_catalogo.ExecuteReader();
+                    while (DataReaderMySQL_catalogo.Read())
                     {
-                        string id_producto = DataReaderMySQL_catalogoo["id_producto"].ToString();
-                        string codigo_1 = DataReaderMySQL_catalogoo["codigo_1"].ToString();
-                        string codigo_2 = DataReaderMySQL_catalogoo["codigo_2"].ToString();
-                        string codigo_3 = DataReaderMySQL_catalogoo["codigo_3"].ToString();
-                        string descripcion = DataReaderMySQL_catalogoo["descripcion"].ToString();
-                        string modelo = DataReaderMySQL_catalogoo["modelo"].ToString();
-                        string marca = DataReaderMySQL_catalogoo["marca"].ToString();
-                        string categoria = DataReaderMySQL_catalogoo["categoria"].ToString();
-                        string precio = DataReaderMySQL_catalogoo["precio"].ToString();
-                        string unidadmedida = DataReaderMySQL_catalogoo["unidad_medida"].ToString();
-                        string inventario = DataReaderMySQL_catalogoo["inventario"].ToString();
+                        string id_producto = DataReaderMySQL_catalogo["id_producto"].ToString();
+                        string codigo_1 = DataReaderMySQL_catalogo["codigo_1"].ToString();
+                        string codigo_2 = DataReaderMySQL_catalogo["codigo_2"].ToString();
+                        string codigo_3 = DataReaderMySQL_catalogo["codigo_3"].ToString();
+                        string descripcion = DataReaderMySQL_catalogo["descripcion"].ToString();
+                        string modelo = DataReaderMySQL_catalogo["modelo"].ToString();
+                        string marca = DataReaderMySQL_catalogo["marca"].ToString();
+                        string categoria = DataReaderMySQL_catalogo["categoria"].ToString();
+                        string precio = DataReaderMySQL_catalogo["precio"].ToString();
+                        string unidadmedida = DataReaderMySQL_catalogo["unidad_medida"].ToString();
+                        string inventario = DataReaderMySQL_catalogo["inventario"].ToString();
 
                         string query2_tabla1;
                         // The mapping is codigo_1 to sku, codigo_2 to codigo_barras, codigo_3 to
@@ -424,7 +424,7 @@ namespace SSMWM
                         cmd2_tabla1.Dispose();
                         ProgressBar1.Value = ProgressBar1.Value+1;
                     }
-                    DataReaderMySQL_catalogoo.Close();
+                    DataReaderMySQL_catalogo.Close();
                     numero_paso = 9;
 
 
