@@ -790,7 +790,7 @@ namespace SSMWM
             this.btn_sincronizar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btn_sincronizar.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Regular);
             this.btn_sincronizar.ForeColor = System.Drawing.Color.Black;
-            this.btn_sincronizar.Image = (System.Drawing.Image)SSMWM.ImageManager1.GetImage("Botones.icons8-synchronize-16");
+            this.btn_sincronizar.Image = SSMWM.ImageManager1.GetImage("Botones.icons8-synchronize-16");
             this.btn_sincronizar.ImageAlignment = Resco.Drawing.Alignment.MiddleLeft;
             this.btn_sincronizar.IsFocusable = false;
             this.btn_sincronizar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Left, Resco.UIElements.VAlignment.Top, 30, 197, 0, 0, 181, 26);

@@ -130,7 +130,7 @@ namespace SSMWM {
             // 
             // uiImage2
             // 
-            this.uiImage2.Image = (System.Drawing.Image)ImageManager1.GetImage("Imagenes.shot_200330_150837");
+            this.uiImage2.Image = ImageManager1.GetImage("Imagenes.shot_200330_150837");
             this.uiImage2.ImageSizeMode = Resco.UIElements.ImageSizeMode.ZoomIfLarger;
             this.uiImage2.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Default, Resco.UIElements.VAlignment.Default, 2, 307, 0, 0, 240, 141);
             this.uiImage2.Name = "uiImage2";
@@ -147,7 +147,7 @@ namespace SSMWM {
             this.btn_ok.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btn_ok.Font = new System.Drawing.Font("Tahoma", System.Convert.ToSingle(9), System.Drawing.FontStyle.Regular);
             this.btn_ok.ForeColor = System.Drawing.Color.Black;
-            this.btn_ok.Image = (System.Drawing.Image)ImageManager1.GetImage("Botones.icons8-check-16");
+            this.btn_ok.Image = ImageManager1.GetImage("Botones.icons8-check-16");
             this.btn_ok.IsFocusable = false;
             this.btn_ok.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Default, Resco.UIElements.VAlignment.Default, 10, 708, 0, 0, 215, 26);
             this.btn_ok.Name = "btn_ok";
@@ -202,7 +202,7 @@ namespace SSMWM {
             // 
             // uiImage1
             // 
-            this.uiImage1.Image = (System.Drawing.Image)ImageManager1.GetImage("Imagenes.catalogo");
+            this.uiImage1.Image = ImageManager1.GetImage("Imagenes.catalogo");
             this.uiImage1.ImageSizeMode = Resco.UIElements.ImageSizeMode.ZoomIfLarger;
             this.uiImage1.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Default, Resco.UIElements.VAlignment.Default, 3, 55, 0, 0, 339, 175);
             this.uiImage1.Name = "uiImage1";
@@ -229,7 +229,7 @@ namespace SSMWM {
             this.uiButton5.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.uiButton5.Font = new System.Drawing.Font("Tahoma", System.Convert.ToSingle(7), System.Drawing.FontStyle.Regular);
             this.uiButton5.ForeColor = System.Drawing.Color.Black;
-            this.uiButton5.Image = (System.Drawing.Image)ImageManager1.GetImage("Botones.icons8-help-16");
+            this.uiButton5.Image = ImageManager1.GetImage("Botones.icons8-help-16");
             this.uiButton5.ImageAlignment = Resco.Drawing.Alignment.MiddleCenter;
             this.uiButton5.IsFocusable = false;
             this.uiButton5.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Default, Resco.UIElements.VAlignment.Default, 90, 234, 0, 0, 148, 22);
