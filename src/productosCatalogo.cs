@@ -256,7 +256,7 @@ namespace SSMWM
                 // text shown on the button.
                 String dato = e.CellData.ToString();
                 String sku = e.DataRow["sku"].ToString();
-                String nombre_ubicacion = e.DataRow["barras_2"].ToString();
+                String barras_2 = e.DataRow["barras_2"].ToString();
                 String desc_1 = e.DataRow["descripcion"].ToString();
                 String desc_2 = "";
                 Decimal precio_venta = Convert.ToDecimal(e.DataRow["precio"]);
@@ -286,7 +286,7 @@ namespace SSMWM
                         this.DialogResult = cuantas.ShowDialog();
                         if (this.DialogResult == DialogResult.OK)
                         {
-                            Imprimir(sku, nombre_ubicacion, desc_1, desc_2, precio_venta);
+                            Imprimir(sku, barras_2, desc_1, desc_2, precio_venta);
                         }
                         txtDato.Text = "";
                         txtDato.Focus();
@@ -342,7 +342,7 @@ namespace SSMWM
             }
         }
 
-        public void Imprimir(String codigo_1, String nombre_ubicacion, String desc_1, String desc_2, Decimal precio_venta)
+        public void Imprimir(String codigo_1, String codigo_2, String desc_1, String desc_2, Decimal precio_venta)
         {
             try
             {
