@@ -100,9 +100,9 @@ namespace SSMWM
                     this.DialogResult = DialogResult.Cancel;
                     break;
                 case 2:
-                    var form1 = new usuariosImportacionServidor();
-                    DialogResult importador = form1.ShowDialog();
-                    if (importador == DialogResult.OK)
+                    var importador = new usuariosImportacionServidor();
+                    DialogResult resultado = importador.ShowDialog();
+                    if (resultado == DialogResult.OK)
                     {
                         cargaTabla();
                     }
