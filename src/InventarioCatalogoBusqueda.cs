@@ -276,7 +276,7 @@ namespace SSMWM
         /// Builds a CPCL label and sends it to the Zebra printer. The last field of the header line
         /// is the copy count, taken from EtiquetasNumero.cantidad.
         /// </summary>
-        public void Imprimir(string codigo_1, string nombre_ubicacion, string desc_1, string desc_2, decimal precio_venta)
+        public void Imprimir(string codigo_1, string codigo_2, string desc_1, string desc_2, decimal precio_venta)
         {
             try
             {

@@ -354,10 +354,10 @@ namespace SSMWM
                 }
                 // This value fills the narrow-bar width field of the CPCL BARCODE command. Codes
                 // longer than 15 characters get 0 there.
-                int is_barcode = 1;
+                int ancho_barra = 1;
                 if (codigo_1.Length > 15)
                 {
-                    is_barcode = 0;
+                    ancho_barra = 0;
                 }
 
                 // CPCL label. The header ends with the copy count from EtiquetasNumero.cantidad.
@@ -366,7 +366,7 @@ namespace SSMWM
                 // height. Every command line needs its \r\n.
                 String comando_impresion = "! 0 384 180 250 "
                                             + EtiquetasNumero.cantidad + "\r\nPAGE-WIDTH 400\r\nCENTER\r\nTEXT 7 0 0 30 " + codigo_1 +
-                                            "\r\nCOUNT 1\r\nCOUNT -10\r\nBARCODE 128 " + is_barcode + " 0 50 0 60 " + codigo_1 +
+                                            "\r\nCOUNT 1\r\nCOUNT -10\r\nBARCODE 128 " + ancho_barra + " 0 50 0 60 " + codigo_1 +
                                             "\r\nCOUNT -10\r\nTEXT 7 0 0 115 " + desc_1 +
                                             "\r\nTEXT 7 0 0 135 " + desc_2 +
                                             "\r\nTEXT 5 0 0 160 PRECIO: " + precio_venta +
