@@ -115,9 +115,9 @@ namespace SSMWM
             this.btnExportar.GradientColors = new Resco.Controls.OutlookControls.GradientColor(Color.WhiteSmoke, Color.Gainsboro, Color.LightGray, Color.Silver, (byte)40, (byte)50, Resco.Controls.OutlookControls.FillDirection.ToRight);
             this.btnExportar.GradientColorsPressed = new Resco.Controls.OutlookControls.GradientColor(Color.Silver, Color.DarkGray, Color.Gray, Color.DimGray, (byte)40, (byte)50, Resco.Controls.OutlookControls.FillDirection.ToRight);
             this.btnExportar.ImageAlignment = Resco.Controls.OutlookControls.Alignment.CenterLeft;
-            this.btnExportar.ImageDefault = (Image)ImageManager1.GetImage("Botones.icons8-share-16");
+            this.btnExportar.ImageDefault = ImageManager1.GetImage("Botones.icons8-share-16");
             this.btnExportar.ImageLocation = new Point(13, -1);
-            this.btnExportar.ImageVgaDefault = (Image)ImageManager1.GetImage("Botones.icons8-share-16");
+            this.btnExportar.ImageVgaDefault = ImageManager1.GetImage("Botones.icons8-share-16");
             this.btnExportar.Location = new Point(7, 228);
             this.btnExportar.Name = "btnExportar";
             this.btnExportar.PressedBorderColor = SystemColors.ActiveCaption;
@@ -206,9 +206,9 @@ namespace SSMWM
             this.btnImprimir.GradientColors = new Resco.Controls.OutlookControls.GradientColor(Color.WhiteSmoke, Color.Gainsboro, Color.LightGray, Color.Silver, (byte)40, (byte)50, Resco.Controls.OutlookControls.FillDirection.ToRight);
             this.btnImprimir.GradientColorsPressed = new Resco.Controls.OutlookControls.GradientColor(Color.Silver, Color.DarkGray, Color.Gray, Color.DimGray, (byte)40, (byte)50, Resco.Controls.OutlookControls.FillDirection.ToRight);
             this.btnImprimir.ImageAlignment = Resco.Controls.OutlookControls.Alignment.CenterLeft;
-            this.btnImprimir.ImageDefault = (Image)ImageManager1.GetImage("Botones.icons8-print-16");
+            this.btnImprimir.ImageDefault = ImageManager1.GetImage("Botones.icons8-print-16");
             this.btnImprimir.ImageLocation = new Point(5, -1);
-            this.btnImprimir.ImageVgaDefault = (Image)ImageManager1.GetImage("Botones.icons8-print-16");
+            this.btnImprimir.ImageVgaDefault = ImageManager1.GetImage("Botones.icons8-print-16");
             this.btnImprimir.Location = new Point(6, 256);
             this.btnImprimir.Name = "btnImprimir";
             this.btnImprimir.PressedBorderColor = SystemColors.ActiveCaption;
@@ -344,8 +344,8 @@ namespace SSMWM
             this.numeros.TextAlignment = Resco.Controls.SmartGrid.Alignment.Right;
 
             this.combo_tipo_archivo.Font = new Font("Tahoma", 9f, FontStyle.Regular);
-            this.combo_tipo_archivo.Items.Add((object)"Exportar a CSV");
-            this.combo_tipo_archivo.Items.Add((object)"Exportar a TXT");
+            this.combo_tipo_archivo.Items.Add("Exportar a CSV");
+            this.combo_tipo_archivo.Items.Add("Exportar a TXT");
             this.combo_tipo_archivo.Location = new Point(112, 140);
             this.combo_tipo_archivo.Name = "combo_tipo_archivo";
             this.combo_tipo_archivo.Size = new Size(118, 21);
@@ -361,11 +361,11 @@ namespace SSMWM
             this.transparentLabel2.Visible = false;
 
             this.txt_delimitador.DisplayMember = ",";
-            this.txt_delimitador.Items.Add((object)",");
-            this.txt_delimitador.Items.Add((object)";");
-            this.txt_delimitador.Items.Add((object)"|");
-            this.txt_delimitador.Items.Add((object)"Tab");
-            this.txt_delimitador.Items.Add((object)"2 Tab");
+            this.txt_delimitador.Items.Add(",");
+            this.txt_delimitador.Items.Add(";");
+            this.txt_delimitador.Items.Add("|");
+            this.txt_delimitador.Items.Add("Tab");
+            this.txt_delimitador.Items.Add("2 Tab");
             this.txt_delimitador.Location = new Point(138, 173);
             this.txt_delimitador.Name = "txt_delimitador";
             this.txt_delimitador.Size = new Size(94, 23);
@@ -409,10 +409,10 @@ namespace SSMWM
 
             this.combo_tipo_reporte.Font = new Font("Tahoma", 9f, FontStyle.Regular);
             this.combo_tipo_reporte.ForeColor = Color.FromArgb(0, 64, 64);
-            this.combo_tipo_reporte.Items.Add((object)"Agrupado por producto");
-            this.combo_tipo_reporte.Items.Add((object)"Agrupado por producto y ubicación");
-            this.combo_tipo_reporte.Items.Add((object)"Conteo a detalle");
-            this.combo_tipo_reporte.Items.Add((object)"Diferencias");
+            this.combo_tipo_reporte.Items.Add("Agrupado por producto");
+            this.combo_tipo_reporte.Items.Add("Agrupado por producto y ubicación");
+            this.combo_tipo_reporte.Items.Add("Conteo a detalle");
+            this.combo_tipo_reporte.Items.Add("Diferencias");
             this.combo_tipo_reporte.Location = new Point(6, 32);
             this.combo_tipo_reporte.Name = "combo_tipo_reporte";
             this.combo_tipo_reporte.Size = new Size(206, 21);
@@ -420,8 +420,8 @@ namespace SSMWM
             this.combo_tipo_reporte.SelectedIndexChanged += new System.EventHandler(this.combo_tipo_reporte_SelectedIndexChanged);
 
             this.panel1.BackColor = Color.WhiteSmoke;
-            this.panel1.Children.Add((UIElement)this.lbl_lote);
-            this.panel1.Children.Add((UIElement)this.uiButton3);
+            this.panel1.Children.Add(this.lbl_lote);
+            this.panel1.Children.Add(this.uiButton3);
             this.panel1.Dock = DockStyle.Top;
             this.panel1.Location = new Point(0, 16);
             this.panel1.Name = "panel1";
@@ -445,7 +445,7 @@ namespace SSMWM
             this.uiButton3.FocusedBackground.BorderColor = Color.Transparent;
             this.uiButton3.Font = new Font("Tahoma", 9f, FontStyle.Regular);
             this.uiButton3.ForeColor = Color.Black;
-            this.uiButton3.Image = (Image)ImageManager1.GetImage("Botones.icons8-info-16");
+            this.uiButton3.Image = ImageManager1.GetImage("Botones.icons8-info-16");
             this.uiButton3.Layout = new ElementLayout(HAlignment.Right, VAlignment.Top, 0, 14, 2, 0, 24, 22);
             this.uiButton3.Name = "uiButton3";
             this.uiButton3.PressedBackground.BackColor = Color.Transparent;
@@ -480,23 +480,23 @@ namespace SSMWM
             this.BackColor = Color.WhiteSmoke;
             this.ClientSize = new Size(240, 320);
             this.ControlBox = false;
-            this.Controls.Add((Control)this.combo_tipo_reporte);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.lbl_valor_inventario);
-            this.Controls.Add((Control)this.lbl_conteo_total);
-            this.Controls.Add((Control)this.smartGrid);
-            this.Controls.Add((Control)this.txt_delimitador);
-            this.Controls.Add((Control)this.transparentLabel2);
-            this.Controls.Add((Control)this.btnExportar);
-            this.Controls.Add((Control)this.btnImprimir);
-            this.Controls.Add((Control)this.chkAgruparRegistros);
-            this.Controls.Add((Control)this.menu);
-            this.Controls.Add((Control)this.txtNombreArchivo);
-            this.Controls.Add((Control)this.label4);
-            this.Controls.Add((Control)this.combo_tipo_archivo);
-            this.Controls.Add((Control)this.panel1);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.toolTip1);
+            this.Controls.Add(this.combo_tipo_reporte);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lbl_valor_inventario);
+            this.Controls.Add(this.lbl_conteo_total);
+            this.Controls.Add(this.smartGrid);
+            this.Controls.Add(this.txt_delimitador);
+            this.Controls.Add(this.transparentLabel2);
+            this.Controls.Add(this.btnExportar);
+            this.Controls.Add(this.btnImprimir);
+            this.Controls.Add(this.chkAgruparRegistros);
+            this.Controls.Add(this.menu);
+            this.Controls.Add(this.txtNombreArchivo);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.combo_tipo_archivo);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.toolTip1);
             this.ForeColor = Color.Black;
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "panelExportacion";
