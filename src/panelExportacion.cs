@@ -263,7 +263,7 @@ namespace SSMWM
                 // The grid reads through this command during LoadData, so the connection must stay
                 // open until that call returns.
                 SqlCeCommand Comando = new SqlCeCommand(query, this.llamaSQLCE.ConexionSQLCE);
-                this.smartGrid.DbConnector.Command = (IDbCommand)Comando;
+                this.smartGrid.DbConnector.Command = Comando;
                 this.smartGrid.LoadData(false);
                 this.llamaSQLCE.CierraConSQLCE();
                 this.calculaTotales();
@@ -426,7 +426,7 @@ namespace SSMWM
                 string cnt = string.Format("{0:N}", cantidad);
                 string codigo = reader["codigo_1"].ToString();
                 string descripcion = reader["descripcion"].ToString();
-                lista_productos.Add((object)cantidad + "          " + codigo + "\r\n" + descripcion + "\r\n");
+                lista_productos.Add(cantidad + "          " + codigo + "\r\n" + descripcion + "\r\n");
             }
             // The reader is released before the connection is closed.
             reader.Dispose();
@@ -475,11 +475,11 @@ namespace SSMWM
                         // characters are printed whole.
                         if (descripcion.Length > 28)
                             descripcion = descripcion.Substring(0, 25);
-                        mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " " + descripcion + "\r\n";
+                        mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " " + descripcion + "\r\n";
                         y += 25;
                         // The quantity is padded to 7 characters so the codes start in the same
                         // column.
-                        mensaje_impresion = mensaje_impresion + "T 5 0 25 " + (object)y + " " + cnt.PadRight(7) + "   " + codigo + "\r\n";
+                        mensaje_impresion = mensaje_impresion + "T 5 0 25 " + y + " " + cnt.PadRight(7) + "   " + codigo + "\r\n";
                         y += 28;
                     }
                     else if (General.marca_impresora_tickets == "ESCPOS")
@@ -497,20 +497,20 @@ namespace SSMWM
                     }
                 }
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 5 0 25 " + (object)y + " ***************************\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 5 0 25 " + y + " ***************************\r\n";
                 y += 25;
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " " + this.lbl_conteo_total.Text + "\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " " + this.lbl_conteo_total.Text + "\r\n";
                 y += 25;
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " " + this.lbl_valor_inventario.Text + "\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " " + this.lbl_valor_inventario.Text + "\r\n";
                 y += 25;
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " __\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " __\r\n";
                 y += 100;
                 if (General.marca_impresora_tickets == "Zebra")
                 {
-                    string Str_Impresion = "! 0 200 200 " + (object)y + " 1\r\nT 5 0 25 25 REPORTE GENERAL\r\nT 7 0 25 50 FECHA: " + strHora + "\r\nT 5 0 25 75 ***************************\r\nT 5 0 25 100 DESCRIPCIÓN\r\nT 5 0 25 130 CANT       CÓDIGO\r\nT 5 0 25 155 ***************************\r\n" + mensaje_impresion + "PRINT\r\n";
+                    string Str_Impresion = "! 0 200 200 " + y + " 1\r\nT 5 0 25 25 REPORTE GENERAL\r\nT 7 0 25 50 FECHA: " + strHora + "\r\nT 5 0 25 75 ***************************\r\nT 5 0 25 100 DESCRIPCIÓN\r\nT 5 0 25 130 CANT       CÓDIGO\r\nT 5 0 25 155 ***************************\r\n" + mensaje_impresion + "PRINT\r\n";
                     new impresionZebra().imprime_zebra(Str_Impresion);
                 }
                 else if (General.marca_impresora_tickets == "Intermec")
