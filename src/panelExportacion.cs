@@ -353,13 +353,11 @@ namespace SSMWM
                         string str5 = this.smartGrid.Cells[index1, index2].Data.ToString();
                         str4 = str4 + str5 + str1;
                     }
-                    StreamWriter TextWriter = streamWriter;
-                    string str6 = str4;
                     // TrimEnd removes every trailing delimiter character, so trailing empty
                     // cells are dropped as well: cells "5", "A", "" become "5,A" rather than
                     // "5,A,".
                     char[] trimChars = str1.ToCharArray();
-                    TextWriter.WriteLine(str6.TrimEnd(trimChars));
+                    streamWriter.WriteLine(str4.TrimEnd(trimChars));
                 }
                 // WriteLine adds its own newline after "\n\n", which leaves blank lines between
                 // the data and the totals.
