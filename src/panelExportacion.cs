@@ -315,49 +315,49 @@ namespace SSMWM
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                string str1 = this.txt_delimitador.Text;
+                string delimitador = this.txt_delimitador.Text;
                 // The list shows "Tab" as a word; here it is mapped to the real tab character.
-                if (str1 == "Tab")
+                if (delimitador == "Tab")
                 {
-                    str1 = "\t";
+                    delimitador = "\t";
                 }
-                if (str1 == "2 Tab")
+                if (delimitador == "2 Tab")
                 {
-                    str1 = "\t\t";
+                    delimitador = "\t\t";
                 }
-                Stream str2 = File.Create(RutaArchivo);
-                streamWriter = new StreamWriter(str2, System.Text.Encoding.UTF8);
+                Stream flujo = File.Create(RutaArchivo);
+                streamWriter = new StreamWriter(flujo, System.Text.Encoding.UTF8);
                 // The default header is the 17-column detail report (index 2); the other reports
                 // replace it below.
-                string str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "Lote" + str1 + "FechaCaducidad" + str1 + "NSerie" + str1 + "PrecioVenta" + str1 + "Importe" + str1 + "Ubicacion" + str1 + "SubUbicacion" + str1 + "NombreAlmacen" + str1 + "NombreUsuario" + str1 + "FechaCaptura" + str1 + "HoraCaptura" + str1 + "Forzado";
+                string encabezado = "Cantidad" + delimitador + "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "Lote" + delimitador + "FechaCaducidad" + delimitador + "NSerie" + delimitador + "PrecioVenta" + delimitador + "Importe" + delimitador + "Ubicacion" + delimitador + "SubUbicacion" + delimitador + "NombreAlmacen" + delimitador + "NombreUsuario" + delimitador + "FechaCaptura" + delimitador + "HoraCaptura" + delimitador + "Forzado";
                 if (this.combo_tipo_reporte.SelectedIndex == 0)
                 {
-                    str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "PrecioVenta" + str1 + "Importe";
+                    encabezado = "Cantidad" + delimitador + "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "PrecioVenta" + delimitador + "Importe";
                 }
                 else if (this.combo_tipo_reporte.SelectedIndex == 1)
                 {
-                    str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "PrecioVenta" + str1 + "Importe" + str1 + "Ubicacion" + str1 + "SubUbicacion" + str1 + "NombreAlmacen";
+                    encabezado = "Cantidad" + delimitador + "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "PrecioVenta" + delimitador + "Importe" + delimitador + "Ubicacion" + delimitador + "SubUbicacion" + delimitador + "NombreAlmacen";
                 }
                 else if (this.combo_tipo_reporte.SelectedIndex == 3)
                 {
-                    str3 = "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "PrecioVenta" + str1 + "CantidadReal" + str1 + "CantidadTeorica" + str1 + "DiferenciaCantidad" + str1 + "ImporteReal" + str1 + "ImporteTeorico" + str1 + "DiferenciaImporte";
+                    encabezado = "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "PrecioVenta" + delimitador + "CantidadReal" + delimitador + "CantidadTeorica" + delimitador + "DiferenciaCantidad" + delimitador + "ImporteReal" + delimitador + "ImporteTeorico" + delimitador + "DiferenciaImporte";
                 }
-                streamWriter.WriteLine(str3);
-                for (int index1 = 0; index1 < this.smartGrid.Rows.Count; ++index1)
+                streamWriter.WriteLine(encabezado);
+                for (int fila = 0; fila < this.smartGrid.Rows.Count; ++fila)
                 {
-                    string str4 = "";
+                    string linea = "";
                     // Cells are written in grid column order, so each header line above must keep
                     // the same order and count as the columns and SELECT of the matching report.
-                    for (int index2 = 0; index2 < this.smartGrid.Columns.Count; ++index2)
+                    for (int columna = 0; columna < this.smartGrid.Columns.Count; ++columna)
                     {
-                        string str5 = this.smartGrid.Cells[index1, index2].Data.ToString();
-                        str4 = str4 + str5 + str1;
+                        string celda = this.smartGrid.Cells[fila, columna].Data.ToString();
+                        linea = linea + celda + delimitador;
                     }
                     // TrimEnd removes every trailing delimiter character, so trailing empty
                     // cells are dropped as well: cells "5", "A", "" become "5,A" rather than
                     // "5,A,".
-                    char[] trimChars = str1.ToCharArray();
-                    streamWriter.WriteLine(str4.TrimEnd(trimChars));
+                    char[] trimChars = delimitador.ToCharArray();
+                    streamWriter.WriteLine(linea.TrimEnd(trimChars));
                 }
                 // WriteLine adds its own newline after "\n\n", which leaves blank lines between
                 // the data and the totals.
