@@ -538,19 +538,19 @@ namespace SSMWM
 
         private void imprime_reporte()
         {
-            string str1 = this.lbl_conteo_total.Text;
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string conteo_total = this.lbl_conteo_total.Text;
+            string clave = "";
+            string descripcion = "";
+            string cantidad = "";
             List<string> stringList = new List<string>();
             if (General.tipo_reporte == 0)
             {
                 foreach (Resco.Controls.SmartGrid.Row rData in this.smartGrid.Rows)
                 {
-                    str4 = rData[0].ToString();
-                    str2 = rData[1].ToString();
-                    str3 = rData[5].ToString();
-                    stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                    cantidad = rData[0].ToString();
+                    clave = rData[1].ToString();
+                    descripcion = rData[5].ToString();
+                    stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                 }
                 string.Join(string.Empty, stringList.ToArray());
             }
@@ -567,12 +567,12 @@ namespace SSMWM
                         SqlCeDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["codigo_1"].ToString();
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                            clave = reader1["codigo_1"].ToString();
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -598,12 +598,12 @@ namespace SSMWM
                         MySqlDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["codigo_1"].ToString();
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                            clave = reader1["codigo_1"].ToString();
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -631,11 +631,11 @@ namespace SSMWM
                         SqlCeDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["categoria"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n");
+                            clave = reader1["categoria"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -661,12 +661,12 @@ namespace SSMWM
                         MySqlDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["categoria"].ToString();
-                            str3 = "";
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                            clave = reader1["categoria"].ToString();
+                            descripcion = "";
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -694,11 +694,11 @@ namespace SSMWM
                         SqlCeDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str3 + "          \r\n");
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + descripcion + "          \r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -724,11 +724,11 @@ namespace SSMWM
                         MySqlDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str3 + "\r\n");
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -805,14 +805,14 @@ namespace SSMWM
             {
                 // The word ("Tab", "2 Tab") is saved, not the tabs: whitespace alone in an element
                 // is dropped when the settings are read back. ExportarTXT maps the word.
-                string str = this.txt_delimitador.Text;
+                string delimitador = this.txt_delimitador.Text;
                 if (File.Exists(General.ruta_archivo_configuraciones))
                 {
                     XmlDocument xmlDocument = new XmlDocument();
                     // With no resolver, Load does not fetch external DTDs or entities.
                     xmlDocument.XmlResolver = null;
                     xmlDocument.Load(General.ruta_archivo_configuraciones);
-                    xmlDocument.SelectSingleNode("parametros/exportacion/delimitador").InnerText = str;
+                    xmlDocument.SelectSingleNode("parametros/exportacion/delimitador").InnerText = delimitador;
                     xmlDocument.Save(General.ruta_archivo_configuraciones);
                     General general = new General();
                     general.lee_configuraciones();
