@@ -524,8 +524,8 @@ namespace SSMWM
                     // The title gets its own print mode and alignment (ESC a); both are set back
                     // before the date and totals.
                     string chrComandos = esc + "!" + "\x0010";
-                    string str = chrComandos + esc + "a" + "\x0001";
-                    string Str_Impresion = str + "REPORTE GENERAL DE INVENTARIO\r\n" + esc + "!" + "\0" + esc + "a" + "\0" + "Fecha de consulta " + strHora + " \r\n" + this.lbl_conteo_total.Text + "\r\n" + this.lbl_valor_inventario.Text + "\r\n" + esc + "!" + "\0" + "********************************\r\n" + esc + "!" + "\b" + "DESCRIPCIÓN\r\n" + "CANT         CÓDIGO\r\n" + esc + "!" + "\0" + "********************************\r\n" + mensaje_impresion_2 + esc + "!" + "\0" + esc + "a" + "\0" + "__\r\n" + "\r\n\r\n";
+                    string comandos_titulo = chrComandos + esc + "a" + "\x0001";
+                    string Str_Impresion = comandos_titulo + "REPORTE GENERAL DE INVENTARIO\r\n" + esc + "!" + "\0" + esc + "a" + "\0" + "Fecha de consulta " + strHora + " \r\n" + this.lbl_conteo_total.Text + "\r\n" + this.lbl_valor_inventario.Text + "\r\n" + esc + "!" + "\0" + "********************************\r\n" + esc + "!" + "\b" + "DESCRIPCIÓN\r\n" + "CANT         CÓDIGO\r\n" + esc + "!" + "\0" + "********************************\r\n" + mensaje_impresion_2 + esc + "!" + "\0" + esc + "a" + "\0" + "__\r\n" + "\r\n\r\n";
                     new impresionRS232().imprimeRS232(Str_Impresion);
                 }
             }
