@@ -71,11 +71,11 @@ namespace SSMWM
             // The notice starts hidden because the CSV option is checked by default.
             if (this.radioServidor.Checked)
             {
-                ((Resco.UIElements.UIElement)(object)this.lblMensaje).Visible = true;
+                this.lblMensaje.Visible = true;
             }
             else
             {
-                ((Resco.UIElements.UIElement)(object)this.lblMensaje).Visible = false;
+                this.lblMensaje.Visible = false;
             }
         }
 
