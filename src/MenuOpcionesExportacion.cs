@@ -91,7 +91,7 @@ namespace SSMWM
         private void InitializeComponent()
         {
             this.components = new global::System.ComponentModel.Container();
-            global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::SSMWM.MenuOpcionesExportacion));
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(global::SSMWM.MenuOpcionesExportacion));
             this.teclado = new global::Microsoft.WindowsCE.Forms.InputPanel(this.components);
             this.lblTotal = new global::System.Windows.Forms.Label();
             this.uiElementPanelControl1 = new global::Resco.UIElements.Controls.UIElementPanelControl();
@@ -103,7 +103,7 @@ namespace SSMWM
             this.uiElementPanelControl1.SuspendElementLayout();
             base.SuspendLayout();
             this.lblTotal.BackColor = global::System.Drawing.Color.FromArgb(0, 64, 64);
-            componentResourceManager.ApplyResources(this.lblTotal, "lblTotal");
+            resources.ApplyResources(this.lblTotal, "lblTotal");
             this.lblTotal.ForeColor = global::System.Drawing.Color.White;
             this.lblTotal.Name = "lblTotal";
             this.uiElementPanelControl1.Children.Add(this.radioCSV);
@@ -111,19 +111,19 @@ namespace SSMWM
             this.uiElementPanelControl1.Children.Add(this.btnAceptar);
             this.uiElementPanelControl1.Children.Add(this.btn_cancelar);
             this.uiElementPanelControl1.Children.Add(this.lblMensaje);
-            componentResourceManager.ApplyResources(this.uiElementPanelControl1, "uiElementPanelControl1");
+            resources.ApplyResources(this.uiElementPanelControl1, "uiElementPanelControl1");
             this.uiElementPanelControl1.Name = "uiElementPanelControl1";
             this.radioCSV.Checked = true;
             this.radioCSV.Group = "radiosOpciones";
             this.radioCSV.Layout = new global::Resco.UIElements.ElementLayout(global::Resco.UIElements.HAlignment.Left, global::Resco.UIElements.VAlignment.Top, 6, 7, 0, 0, 217, 28);
             this.radioCSV.Name = "radioCSV";
             this.radioCSV.TabIndex = 11;
-            componentResourceManager.ApplyResources(this.radioCSV, "radioCSV");
+            resources.ApplyResources(this.radioCSV, "radioCSV");
             this.radioServidor.Group = "radiosOpciones";
             this.radioServidor.Layout = new global::Resco.UIElements.ElementLayout(global::Resco.UIElements.HAlignment.Left, global::Resco.UIElements.VAlignment.Top, 6, 35, 0, 0, 129, 28);
             this.radioServidor.Name = "radioServidor";
             this.radioServidor.TabIndex = 12;
-            componentResourceManager.ApplyResources(this.radioServidor, "radioServidor");
+            resources.ApplyResources(this.radioServidor, "radioServidor");
             this.radioServidor.CheckedChanged += new global::System.EventHandler(this.radioServidor_CheckedChanged);
             this.btnAceptar.AutoEllipsis = true;
             this.btnAceptar.BackColor = Color.WhiteSmoke;
@@ -132,7 +132,7 @@ namespace SSMWM
             this.btnAceptar.BorderColor = Color.DimGray;
             this.btnAceptar.DisabledBackground.BorderColor = Color.FromArgb(224, 224, 224);
             this.btnAceptar.FocusedBackground.BorderColor = Color.Transparent;
-            componentResourceManager.ApplyResources(this.btnAceptar, "btnAceptar");
+            resources.ApplyResources(this.btnAceptar, "btnAceptar");
             this.btnAceptar.ForeColor = Color.Black;
             ((UILabel)this.btnAceptar).Image = (Image)ImageManager1.GetImage("Botones.icons8-check-16");
             this.btnAceptar.IsFocusable = false;
@@ -152,7 +152,7 @@ namespace SSMWM
             this.btn_cancelar.BorderColor = Color.DimGray;
             this.btn_cancelar.DisabledBackground.BorderColor = Color.FromArgb(224, 224, 224);
             this.btn_cancelar.FocusedBackground.BorderColor = Color.Transparent;
-            componentResourceManager.ApplyResources(this.btn_cancelar, "btn_cancelar");
+            resources.ApplyResources(this.btn_cancelar, "btn_cancelar");
             this.btn_cancelar.ForeColor = Color.Black;
             ((UILabel)this.btn_cancelar).Image = (Image)ImageManager1.GetImage("Botones.icons8-undo-16");
             this.btn_cancelar.IsFocusable = false;
@@ -170,7 +170,7 @@ namespace SSMWM
             this.lblMensaje.BackColor = global::System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblMensaje.BorderThickness = 1;
             this.lblMensaje.BorderColor = global::System.Drawing.Color.FromArgb(255, 128, 0);
-            componentResourceManager.ApplyResources(this.lblMensaje, "lblMensaje");
+            resources.ApplyResources(this.lblMensaje, "lblMensaje");
             this.lblMensaje.ImageAlignment = global::Resco.Drawing.Alignment.MiddleLeft;
             this.lblMensaje.Layout = new global::Resco.UIElements.ElementLayout(global::Resco.UIElements.HAlignment.Center, global::Resco.UIElements.VAlignment.Top, 34, 63, 30, 0, 210, 64);
             this.lblMensaje.Name = "lblMensaje";
@@ -180,7 +180,7 @@ namespace SSMWM
             this.lblMensaje.Visible = false;
             base.AutoScaleDimensions = new global::System.Drawing.SizeF(96f, 96f);
             base.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Dpi;
-            componentResourceManager.ApplyResources(this, "$this");
+            resources.ApplyResources(this, "$this");
             this.BackColor = global::System.Drawing.Color.WhiteSmoke;
             base.ControlBox = false;
             base.Controls.Add(this.uiElementPanelControl1);
