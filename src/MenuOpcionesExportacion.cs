@@ -134,7 +134,7 @@ namespace SSMWM
             this.btnAceptar.FocusedBackground.BorderColor = Color.Transparent;
             resources.ApplyResources(this.btnAceptar, "btnAceptar");
             this.btnAceptar.ForeColor = Color.Black;
-            ((UILabel)this.btnAceptar).Image = (Image)ImageManager1.GetImage("Botones.icons8-check-16");
+            ((UILabel)this.btnAceptar).Image = ImageManager1.GetImage("Botones.icons8-check-16");
             this.btnAceptar.IsFocusable = false;
             this.btnAceptar.Layout = new global::Resco.UIElements.ElementLayout(global::Resco.UIElements.HAlignment.Left, global::Resco.UIElements.VAlignment.Top, 151, 135, 0, 0, 72, 24);
             this.btnAceptar.Name = "btnAceptar";
@@ -154,7 +154,7 @@ namespace SSMWM
             this.btn_cancelar.FocusedBackground.BorderColor = Color.Transparent;
             resources.ApplyResources(this.btn_cancelar, "btn_cancelar");
             this.btn_cancelar.ForeColor = Color.Black;
-            ((UILabel)this.btn_cancelar).Image = (Image)ImageManager1.GetImage("Botones.icons8-undo-16");
+            ((UILabel)this.btn_cancelar).Image = ImageManager1.GetImage("Botones.icons8-undo-16");
             this.btn_cancelar.IsFocusable = false;
             this.btn_cancelar.Layout = new global::Resco.UIElements.ElementLayout(global::Resco.UIElements.HAlignment.Left, global::Resco.UIElements.VAlignment.Top, 69, 135, 0, 0, 72, 24);
             this.btn_cancelar.Name = "btn_cancelar";
