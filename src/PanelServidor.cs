@@ -324,15 +324,15 @@ namespace SSMWM
                     // Each value has its quotes doubled so it can sit inside the single-quoted
                     // literals of the SQL CE INSERT. A NULL column arrives as DBNull, whose
                     // ToString gives an empty string, so NULLs are stored as empty text.
-                    ssNombreInventario = ((object)rsMySQL["nombre_inventario"]).ToString().Replace("'", "''");
-                    ssSucursal = ((object)rsMySQL["sucursal"]).ToString().Replace("'", "''");
-                    ssAuditor = ((object)rsMySQL["auditor"]).ToString().Replace("'", "''");
-                    ssGerente = ((object)rsMySQL["gerente"]).ToString().Replace("'", "''");
-                    ssSubgerente = ((object)rsMySQL["subgerente"]).ToString().Replace("'", "''");
-                    ssInicioConteo = ((object)rsMySQL["inicio_conteo"]).ToString().Replace("'", "''");
-                    ssFinConteo = ((object)rsMySQL["fin_conteo"]).ToString().Replace("'", "''");
-                    ssFechacreacion = ((object)rsMySQL["fecha_creacion"]).ToString().Replace("'", "''");
-                    ssUsuario = ((object)rsMySQL["nombre_usuario"]).ToString().Replace("'", "''");
+                    ssNombreInventario = rsMySQL["nombre_inventario"].ToString().Replace("'", "''");
+                    ssSucursal = rsMySQL["sucursal"].ToString().Replace("'", "''");
+                    ssAuditor = rsMySQL["auditor"].ToString().Replace("'", "''");
+                    ssGerente = rsMySQL["gerente"].ToString().Replace("'", "''");
+                    ssSubgerente = rsMySQL["subgerente"].ToString().Replace("'", "''");
+                    ssInicioConteo = rsMySQL["inicio_conteo"].ToString().Replace("'", "''");
+                    ssFinConteo = rsMySQL["fin_conteo"].ToString().Replace("'", "''");
+                    ssFechacreacion = rsMySQL["fecha_creacion"].ToString().Replace("'", "''");
+                    ssUsuario = rsMySQL["nombre_usuario"].ToString().Replace("'", "''");
 
 
                     // id_inventario is taken from the text box rather than from the server row.
@@ -403,18 +403,18 @@ namespace SSMWM
 
 
 
-                    ssID = ((object)rsMySQLSyncProductos["id_producto"]).ToString().Replace("'", "''");
-                    ssCodigo1 = ((object)rsMySQLSyncProductos["codigo_1"]).ToString().Replace("'", "''");
-                    ssCodigo2 = ((object)rsMySQLSyncProductos["codigo_2"]).ToString().Replace("'", "''");
-                    ssCodigo3 = ((object)rsMySQLSyncProductos["codigo_3"]).ToString().Replace("'", "''");
-                    ssCodigo4 = ((object)rsMySQLSyncProductos["codigo_4"]).ToString().Replace("'", "''");
-                    ssDescripcion = ((object)rsMySQLSyncProductos["descripcion"]).ToString().Replace("'", "''");
-                    ssModelo = ((object)rsMySQLSyncProductos["modelo"]).ToString().Replace("'", "''");
-                    ssMarca = ((object)rsMySQLSyncProductos["marca"]).ToString().Replace("'", "''");
-                    ssCategoria = ((object)rsMySQLSyncProductos["categoria"]).ToString().Replace("'", "''");
-                    ssPrecio = ((object)rsMySQLSyncProductos["precio"]).ToString().Replace("'", "''");
-                    ssUnidad = ((object)rsMySQLSyncProductos["unidad_medida"]).ToString().Replace("'", "''");
-                    ssInventarioProducto = ((object)rsMySQLSyncProductos["inventario"]).ToString().Replace("'", "''");
+                    ssID = rsMySQLSyncProductos["id_producto"].ToString().Replace("'", "''");
+                    ssCodigo1 = rsMySQLSyncProductos["codigo_1"].ToString().Replace("'", "''");
+                    ssCodigo2 = rsMySQLSyncProductos["codigo_2"].ToString().Replace("'", "''");
+                    ssCodigo3 = rsMySQLSyncProductos["codigo_3"].ToString().Replace("'", "''");
+                    ssCodigo4 = rsMySQLSyncProductos["codigo_4"].ToString().Replace("'", "''");
+                    ssDescripcion = rsMySQLSyncProductos["descripcion"].ToString().Replace("'", "''");
+                    ssModelo = rsMySQLSyncProductos["modelo"].ToString().Replace("'", "''");
+                    ssMarca = rsMySQLSyncProductos["marca"].ToString().Replace("'", "''");
+                    ssCategoria = rsMySQLSyncProductos["categoria"].ToString().Replace("'", "''");
+                    ssPrecio = rsMySQLSyncProductos["precio"].ToString().Replace("'", "''");
+                    ssUnidad = rsMySQLSyncProductos["unidad_medida"].ToString().Replace("'", "''");
+                    ssInventarioProducto = rsMySQLSyncProductos["inventario"].ToString().Replace("'", "''");
 
                     // The column mapping is codigo_1 to sku, codigo_2 to barras_2, codigo_3 to
                     // barras_3, codigo_4 to codigo4 and id_producto to id_server. Every product
@@ -463,16 +463,16 @@ namespace SSMWM
                     ssMinutoServidor,
                     ssSegundoServidor;
 
-                    ssDiaServidor = ((object)rsMySQLServidor["fecha_servidor"]).ToString();
-                    ssHoraServidor = ((object)rsMySQLServidor["hora_servidor"]).ToString();
+                    ssDiaServidor = rsMySQLServidor["fecha_servidor"].ToString();
+                    ssHoraServidor = rsMySQLServidor["hora_servidor"].ToString();
 
-                    ssAnioServidor = ((object)rsMySQLServidor["anio"]).ToString();
-                    ssMesServidor = ((object)rsMySQLServidor["mes"]).ToString();
-                    ssDiaServidor = ((object)rsMySQLServidor["dia"]).ToString();
+                    ssAnioServidor = rsMySQLServidor["anio"].ToString();
+                    ssMesServidor = rsMySQLServidor["mes"].ToString();
+                    ssDiaServidor = rsMySQLServidor["dia"].ToString();
 
-                    ssHoraServidor = ((object)rsMySQLServidor["hora"]).ToString();
-                    ssMinutoServidor = ((object)rsMySQLServidor["minutos"]).ToString();
-                    ssSegundoServidor = ((object)rsMySQLServidor["segundos"]).ToString();
+                    ssHoraServidor = rsMySQLServidor["hora"].ToString();
+                    ssMinutoServidor = rsMySQLServidor["minutos"].ToString();
+                    ssSegundoServidor = rsMySQLServidor["segundos"].ToString();
 
                     try
                     {
