@@ -24,8 +24,7 @@ namespace SSMWM
         {
 
             // Hex 1b is 27, the ESC character, which prefixes the command sent after Open.
-            int num = int.Parse("1b", System.Globalization.NumberStyles.HexNumber);
-            char cancel_ =  Convert.ToChar(num);  
+            char cancel_ = '\x1B';
 
           
             // Cleared first, so that a failure while it is made does not close the previous printer.
