@@ -24,7 +24,7 @@ namespace SSMWM
         {
 
             // Hex 1b is 27, the ESC character, which prefixes the command sent after Open.
-            char cancel_ = '\x1B';
+            char esc = '\x1B';
 
           
             // Cleared first, so that a failure while it is made does not close the previous printer.
@@ -40,7 +40,7 @@ namespace SSMWM
                 lPrinter.Open();
 
                 // The escape sequence goes out first, right after Open and before any text.
-                lPrinter.Write(cancel_+"EZ");
+                lPrinter.Write(esc+"EZ");
 
 
                 // Only the PB2BlueTooth_40COL model skips "{LP}"; every other model receives it
