@@ -179,7 +179,7 @@ namespace SSMWM
 
                         XmlNode Port7 = doc.SelectSingleNode(@"LinePrinterConfig/PrinterPorts/Port7");
 
-                        ((XmlAttribute)Port7.Attributes["PORT"]).Value = puerto_com_tickets + ":";
+                        Port7.Attributes["PORT"].Value = puerto_com_tickets + ":";
 
                         doc.Save(General.ruta_app + "/ITC_CONFIG.xml");
                     }
