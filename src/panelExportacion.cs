@@ -263,7 +263,7 @@ namespace SSMWM
                 // The grid reads through this command during LoadData, so the connection must stay
                 // open until that call returns.
                 SqlCeCommand Comando = new SqlCeCommand(query, this.llamaSQLCE.ConexionSQLCE);
-                this.smartGrid.DbConnector.Command = (IDbCommand)Comando;
+                this.smartGrid.DbConnector.Command = Comando;
                 this.smartGrid.LoadData(false);
                 this.llamaSQLCE.CierraConSQLCE();
                 this.calculaTotales();
@@ -315,51 +315,49 @@ namespace SSMWM
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                string str1 = this.txt_delimitador.Text;
+                string delimitador = this.txt_delimitador.Text;
                 // The list shows "Tab" as a word; here it is mapped to the real tab character.
-                if (str1 == "Tab")
+                if (delimitador == "Tab")
                 {
-                    str1 = "\t";
+                    delimitador = "\t";
                 }
-                if (str1 == "2 Tab")
+                if (delimitador == "2 Tab")
                 {
-                    str1 = "\t\t";
+                    delimitador = "\t\t";
                 }
-                Stream str2 = File.Create(RutaArchivo);
-                streamWriter = new StreamWriter(str2, System.Text.Encoding.UTF8);
+                Stream flujo = File.Create(RutaArchivo);
+                streamWriter = new StreamWriter(flujo, System.Text.Encoding.UTF8);
                 // The default header is the 17-column detail report (index 2); the other reports
                 // replace it below.
-                string str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "Lote" + str1 + "FechaCaducidad" + str1 + "NSerie" + str1 + "PrecioVenta" + str1 + "Importe" + str1 + "Ubicacion" + str1 + "SubUbicacion" + str1 + "NombreAlmacen" + str1 + "NombreUsuario" + str1 + "FechaCaptura" + str1 + "HoraCaptura" + str1 + "Forzado";
+                string encabezado = "Cantidad" + delimitador + "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "Lote" + delimitador + "FechaCaducidad" + delimitador + "NSerie" + delimitador + "PrecioVenta" + delimitador + "Importe" + delimitador + "Ubicacion" + delimitador + "SubUbicacion" + delimitador + "NombreAlmacen" + delimitador + "NombreUsuario" + delimitador + "FechaCaptura" + delimitador + "HoraCaptura" + delimitador + "Forzado";
                 if (this.combo_tipo_reporte.SelectedIndex == 0)
                 {
-                    str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "PrecioVenta" + str1 + "Importe";
+                    encabezado = "Cantidad" + delimitador + "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "PrecioVenta" + delimitador + "Importe";
                 }
                 else if (this.combo_tipo_reporte.SelectedIndex == 1)
                 {
-                    str3 = "Cantidad" + str1 + "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "PrecioVenta" + str1 + "Importe" + str1 + "Ubicacion" + str1 + "SubUbicacion" + str1 + "NombreAlmacen";
+                    encabezado = "Cantidad" + delimitador + "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "PrecioVenta" + delimitador + "Importe" + delimitador + "Ubicacion" + delimitador + "SubUbicacion" + delimitador + "NombreAlmacen";
                 }
                 else if (this.combo_tipo_reporte.SelectedIndex == 3)
                 {
-                    str3 = "Codigo1" + str1 + "Codigo2" + str1 + "Codigo3" + str1 + "Descripcion" + str1 + "PrecioVenta" + str1 + "CantidadReal" + str1 + "CantidadTeorica" + str1 + "DiferenciaCantidad" + str1 + "ImporteReal" + str1 + "ImporteTeorico" + str1 + "DiferenciaImporte";
+                    encabezado = "Codigo1" + delimitador + "Codigo2" + delimitador + "Codigo3" + delimitador + "Descripcion" + delimitador + "PrecioVenta" + delimitador + "CantidadReal" + delimitador + "CantidadTeorica" + delimitador + "DiferenciaCantidad" + delimitador + "ImporteReal" + delimitador + "ImporteTeorico" + delimitador + "DiferenciaImporte";
                 }
-                streamWriter.WriteLine(str3);
-                for (int index1 = 0; index1 < this.smartGrid.Rows.Count; ++index1)
+                streamWriter.WriteLine(encabezado);
+                for (int fila = 0; fila < this.smartGrid.Rows.Count; ++fila)
                 {
-                    string str4 = "";
+                    string linea = "";
                     // Cells are written in grid column order, so each header line above must keep
                     // the same order and count as the columns and SELECT of the matching report.
-                    for (int index2 = 0; index2 < this.smartGrid.Columns.Count; ++index2)
+                    for (int columna = 0; columna < this.smartGrid.Columns.Count; ++columna)
                     {
-                        string str5 = this.smartGrid.Cells[index1, index2].Data.ToString();
-                        str4 = str4 + str5 + str1;
+                        string celda = this.smartGrid.Cells[fila, columna].Data.ToString();
+                        linea = linea + celda + delimitador;
                     }
-                    StreamWriter TextWriter = streamWriter;
-                    string str6 = str4;
                     // TrimEnd removes every trailing delimiter character, so trailing empty
                     // cells are dropped as well: cells "5", "A", "" become "5,A" rather than
                     // "5,A,".
-                    char[] trimChars = str1.ToCharArray();
-                    TextWriter.WriteLine(str6.TrimEnd(trimChars));
+                    char[] trimChars = delimitador.ToCharArray();
+                    streamWriter.WriteLine(linea.TrimEnd(trimChars));
                 }
                 // WriteLine adds its own newline after "\n\n", which leaves blank lines between
                 // the data and the totals.
@@ -426,7 +424,7 @@ namespace SSMWM
                 string cnt = string.Format("{0:N}", cantidad);
                 string codigo = reader["codigo_1"].ToString();
                 string descripcion = reader["descripcion"].ToString();
-                lista_productos.Add((object)cantidad + "          " + codigo + "\r\n" + descripcion + "\r\n");
+                lista_productos.Add(cantidad + "          " + codigo + "\r\n" + descripcion + "\r\n");
             }
             // The reader is released before the connection is closed.
             reader.Dispose();
@@ -475,11 +473,11 @@ namespace SSMWM
                         // characters are printed whole.
                         if (descripcion.Length > 28)
                             descripcion = descripcion.Substring(0, 25);
-                        mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " " + descripcion + "\r\n";
+                        mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " " + descripcion + "\r\n";
                         y += 25;
                         // The quantity is padded to 7 characters so the codes start in the same
                         // column.
-                        mensaje_impresion = mensaje_impresion + "T 5 0 25 " + (object)y + " " + cnt.PadRight(7) + "   " + codigo + "\r\n";
+                        mensaje_impresion = mensaje_impresion + "T 5 0 25 " + y + " " + cnt.PadRight(7) + "   " + codigo + "\r\n";
                         y += 28;
                     }
                     else if (General.marca_impresora_tickets == "ESCPOS")
@@ -497,20 +495,20 @@ namespace SSMWM
                     }
                 }
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 5 0 25 " + (object)y + " ***************************\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 5 0 25 " + y + " ***************************\r\n";
                 y += 25;
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " " + this.lbl_conteo_total.Text + "\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " " + this.lbl_conteo_total.Text + "\r\n";
                 y += 25;
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " " + this.lbl_valor_inventario.Text + "\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " " + this.lbl_valor_inventario.Text + "\r\n";
                 y += 25;
                 if (General.marca_impresora_tickets == "Zebra")
-                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + (object)y + " __\r\n";
+                    mensaje_impresion = mensaje_impresion + "T 7 0 25 " + y + " __\r\n";
                 y += 100;
                 if (General.marca_impresora_tickets == "Zebra")
                 {
-                    string Str_Impresion = "! 0 200 200 " + (object)y + " 1\r\nT 5 0 25 25 REPORTE GENERAL\r\nT 7 0 25 50 FECHA: " + strHora + "\r\nT 5 0 25 75 ***************************\r\nT 5 0 25 100 DESCRIPCIÓN\r\nT 5 0 25 130 CANT       CÓDIGO\r\nT 5 0 25 155 ***************************\r\n" + mensaje_impresion + "PRINT\r\n";
+                    string Str_Impresion = "! 0 200 200 " + y + " 1\r\nT 5 0 25 25 REPORTE GENERAL\r\nT 7 0 25 50 FECHA: " + strHora + "\r\nT 5 0 25 75 ***************************\r\nT 5 0 25 100 DESCRIPCIÓN\r\nT 5 0 25 130 CANT       CÓDIGO\r\nT 5 0 25 155 ***************************\r\n" + mensaje_impresion + "PRINT\r\n";
                     new impresionZebra().imprime_zebra(Str_Impresion);
                 }
                 else if (General.marca_impresora_tickets == "Intermec")
@@ -526,8 +524,8 @@ namespace SSMWM
                     // The title gets its own print mode and alignment (ESC a); both are set back
                     // before the date and totals.
                     string chrComandos = esc + "!" + "\x0010";
-                    string str = chrComandos + esc + "a" + "\x0001";
-                    string Str_Impresion = str + "REPORTE GENERAL DE INVENTARIO\r\n" + esc + "!" + "\0" + esc + "a" + "\0" + "Fecha de consulta " + strHora + " \r\n" + this.lbl_conteo_total.Text + "\r\n" + this.lbl_valor_inventario.Text + "\r\n" + esc + "!" + "\0" + "********************************\r\n" + esc + "!" + "\b" + "DESCRIPCIÓN\r\n" + "CANT         CÓDIGO\r\n" + esc + "!" + "\0" + "********************************\r\n" + mensaje_impresion_2 + esc + "!" + "\0" + esc + "a" + "\0" + "__\r\n" + "\r\n\r\n";
+                    string comandos_titulo = chrComandos + esc + "a" + "\x0001";
+                    string Str_Impresion = comandos_titulo + "REPORTE GENERAL DE INVENTARIO\r\n" + esc + "!" + "\0" + esc + "a" + "\0" + "Fecha de consulta " + strHora + " \r\n" + this.lbl_conteo_total.Text + "\r\n" + this.lbl_valor_inventario.Text + "\r\n" + esc + "!" + "\0" + "********************************\r\n" + esc + "!" + "\b" + "DESCRIPCIÓN\r\n" + "CANT         CÓDIGO\r\n" + esc + "!" + "\0" + "********************************\r\n" + mensaje_impresion_2 + esc + "!" + "\0" + esc + "a" + "\0" + "__\r\n" + "\r\n\r\n";
                     new impresionRS232().imprimeRS232(Str_Impresion);
                 }
             }
@@ -540,19 +538,19 @@ namespace SSMWM
 
         private void imprime_reporte()
         {
-            string str1 = this.lbl_conteo_total.Text;
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string conteo_total = this.lbl_conteo_total.Text;
+            string clave = "";
+            string descripcion = "";
+            string cantidad = "";
             List<string> stringList = new List<string>();
             if (General.tipo_reporte == 0)
             {
                 foreach (Resco.Controls.SmartGrid.Row rData in this.smartGrid.Rows)
                 {
-                    str4 = rData[0].ToString();
-                    str2 = rData[1].ToString();
-                    str3 = rData[5].ToString();
-                    stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                    cantidad = rData[0].ToString();
+                    clave = rData[1].ToString();
+                    descripcion = rData[5].ToString();
+                    stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                 }
                 string.Join(string.Empty, stringList.ToArray());
             }
@@ -569,12 +567,12 @@ namespace SSMWM
                         SqlCeDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["codigo_1"].ToString();
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                            clave = reader1["codigo_1"].ToString();
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -600,12 +598,12 @@ namespace SSMWM
                         MySqlDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["codigo_1"].ToString();
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                            clave = reader1["codigo_1"].ToString();
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -633,11 +631,11 @@ namespace SSMWM
                         SqlCeDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["categoria"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n");
+                            clave = reader1["categoria"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -663,12 +661,12 @@ namespace SSMWM
                         MySqlDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str2 = reader1["categoria"].ToString();
-                            str3 = "";
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str2 + "          \r\n" + str3 + "\r\n");
+                            clave = reader1["categoria"].ToString();
+                            descripcion = "";
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + clave + "          \r\n" + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -696,11 +694,11 @@ namespace SSMWM
                         SqlCeDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str3 + "          \r\n");
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + descripcion + "          \r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -726,11 +724,11 @@ namespace SSMWM
                         MySqlDataReader reader1 = cmd1.ExecuteReader();
                         while (reader1.Read())
                         {
-                            str3 = reader1["descripcion"].ToString();
-                            str4 = reader1["cantidad"].ToString();
-                            if (str3.Length > 28)
-                                str3 = str3.Substring(0, 25);
-                            stringList.Add(str4 + "   " + str3 + "\r\n");
+                            descripcion = reader1["descripcion"].ToString();
+                            cantidad = reader1["cantidad"].ToString();
+                            if (descripcion.Length > 28)
+                                descripcion = descripcion.Substring(0, 25);
+                            stringList.Add(cantidad + "   " + descripcion + "\r\n");
                         }
                         reader1.Dispose();
                         reader1.Close();
@@ -807,14 +805,14 @@ namespace SSMWM
             {
                 // The word ("Tab", "2 Tab") is saved, not the tabs: whitespace alone in an element
                 // is dropped when the settings are read back. ExportarTXT maps the word.
-                string str = this.txt_delimitador.Text;
+                string delimitador = this.txt_delimitador.Text;
                 if (File.Exists(General.ruta_archivo_configuraciones))
                 {
                     XmlDocument xmlDocument = new XmlDocument();
                     // With no resolver, Load does not fetch external DTDs or entities.
                     xmlDocument.XmlResolver = null;
                     xmlDocument.Load(General.ruta_archivo_configuraciones);
-                    xmlDocument.SelectSingleNode("parametros/exportacion/delimitador").InnerText = str;
+                    xmlDocument.SelectSingleNode("parametros/exportacion/delimitador").InnerText = delimitador;
                     xmlDocument.Save(General.ruta_archivo_configuraciones);
                     General general = new General();
                     general.lee_configuraciones();
