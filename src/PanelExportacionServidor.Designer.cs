@@ -228,7 +228,7 @@ namespace SSMWM
             this.btn_sincronizar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btn_sincronizar.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Regular);
             this.btn_sincronizar.ForeColor = System.Drawing.Color.Black;
-            this.btn_sincronizar.Image = ((System.Drawing.Image)(ImageManager1.GetImage("Botones.icons8-refresh-16")));
+            this.btn_sincronizar.Image = ImageManager1.GetImage("Botones.icons8-refresh-16");
             this.btn_sincronizar.ImageAlignment = Resco.Drawing.Alignment.BottomLeft;
             this.btn_sincronizar.IsFocusable = false;
             this.btn_sincronizar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Center, Resco.UIElements.VAlignment.Top, 21, 92, 38, 0, 181, 26);

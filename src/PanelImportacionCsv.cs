@@ -504,7 +504,7 @@ namespace SSMWM
             this.btnBuscar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btnBuscar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
             this.btnBuscar.ForeColor = System.Drawing.Color.Black;
-            this.btnBuscar.Image = ((System.Drawing.Image)(ImageManager1.GetImage("Botones.icons8-search-16")));
+            this.btnBuscar.Image = ImageManager1.GetImage("Botones.icons8-search-16");
             this.btnBuscar.IsFocusable = false;
             this.btnBuscar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Stretch, Resco.UIElements.VAlignment.Top, 6, 22, 162, 0, 216, 24);
             this.btnBuscar.Name = "btnBuscar";
@@ -550,7 +550,7 @@ namespace SSMWM
             this.btnImportar.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btnImportar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
             this.btnImportar.ForeColor = System.Drawing.Color.Black;
-            this.btnImportar.Image = ((System.Drawing.Image)(ImageManager1.GetImage("Botones.icons8-import-16")));
+            this.btnImportar.Image = ImageManager1.GetImage("Botones.icons8-import-16");
             this.btnImportar.IsFocusable = false;
             this.btnImportar.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Stretch, Resco.UIElements.VAlignment.Top, 11, 162, 412, 0, 217, 24);
             this.btnImportar.Name = "btnImportar";
@@ -573,7 +573,7 @@ namespace SSMWM
             this.btnTutorial.FocusedBackground.BorderColor = System.Drawing.Color.Transparent;
             this.btnTutorial.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
             this.btnTutorial.ForeColor = System.Drawing.Color.Black;
-            this.btnTutorial.Image = ((System.Drawing.Image)(ImageManager1.GetImage("Botones.icons8-check-16")));
+            this.btnTutorial.Image = ImageManager1.GetImage("Botones.icons8-check-16");
             this.btnTutorial.IsFocusable = false;
             this.btnTutorial.Layout = new Resco.UIElements.ElementLayout(Resco.UIElements.HAlignment.Stretch, Resco.UIElements.VAlignment.Top, 11, 226, 12, 0, 217, 30);
             this.btnTutorial.Name = "btnTutorial";
